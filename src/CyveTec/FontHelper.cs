@@ -1,0 +1,36 @@
+using System;
+using System.Drawing.Text;
+
+namespace CyveTec
+{
+    /// <summary>
+    /// One collection shared by the whole process. Fonts added here are visible only to this
+    /// program.
+    /// </summary>
+    class FontHelper
+    {
+        public static PrivateFontCollection FontCollection = new PrivateFontCollection();
+
+        /// <summary>
+        /// 通过数组资源文件安装字体
+        /// </summary>
+        /// <param name="fontData">从资源文件中获取的字体数据流byte[]型</param>
+        public static unsafe void InstallFontNeeded(byte[] fontData)
+        {
+            // Pins the array so the garbage collector cannot move it while AddMemoryFont reads it.
+            fixed (byte* pFontDate = fontData)
+            {
+                FontCollection.AddMemoryFont((IntPtr)pFontDate, fontData.Length);
+            }
+        }
+        /// <summary>
+        /// 通过路径安装字体
+        /// </summary>
+        /// <param name="fontPath">字体文件完全限定名</param>
+        public static void InstallFontNeeded(string fontPath)
+        {
+            FontCollection.AddFontFile(fontPath);
+        }
+
+    }
+}
