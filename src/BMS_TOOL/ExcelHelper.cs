@@ -50,13 +50,13 @@ namespace BMS_TOOL
             for(int i =0;i<cellstyle.Length;i++)
             {
                 cellstyle[i] = (HSSFCellStyle)workbook.CreateCellStyle();
-                cellstyle[i].Alignment = HorizontalAlignment.Center;//水平对齐
+                cellstyle[i].Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;//水平对齐
                 cellstyle[i].FillPattern = FillPattern.SolidForeground;//填充
                 //设置边框的样式
-                cellstyle[i].BorderTop = BorderStyle.Thin;
-                cellstyle[i].BorderBottom = BorderStyle.Thin;
-                cellstyle[i].BorderLeft = BorderStyle.Thin;
-                cellstyle[i].BorderRight = BorderStyle.Thin;
+                cellstyle[i].BorderTop = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellstyle[i].BorderBottom = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellstyle[i].BorderLeft = NPOI.SS.UserModel.BorderStyle.Thin;
+                cellstyle[i].BorderRight = NPOI.SS.UserModel.BorderStyle.Thin;
                 // The locked flag only takes effect on a protected sheet. With Lock false, these
                 // cells stay editable even if protection is added later.
                 cellstyle[i].IsLocked = Lock;
@@ -87,7 +87,7 @@ namespace BMS_TOOL
                 {
                     // The cell starts as text. Setting a numeric value afterwards switches its
                     // type to numeric.
-                    ICell cell = dataRow.CreateCell(i, CellType.STRING);
+                    ICell cell = dataRow.CreateCell(i, CellType.String);
                     var value = dataGridView.Rows[j].Cells[i].Value;
 
                     // Only a boxed int takes the colour styles. Other types such as long, decimal,
@@ -425,26 +425,26 @@ namespace BMS_TOOL
                         {
                             switch (cell.CellType)
                             {
-                                case CellType.ERROR:
+                                case CellType.Error:
                                     continue;
-                                case CellType.BLANK:
+                                case CellType.Blank:
                                     // A blank cell becomes the literal "[null]". A missing cell
                                     // becomes null, and an error cell is left at the table's
                                     // default.
                                     dataGridRow[j] = "[null]";
                                     continue;
-                                case CellType.BOOLEAN:
+                                case CellType.Boolean:
                                     dataGridRow[j] = cell.BooleanCellValue;
                                     continue;
-                                case CellType.NUMERIC:
+                                case CellType.Numeric:
                                     // Numbers are stored as their formatted text, not as numeric
                                     // values.
                                     dataGridRow[j] = cell.ToString();
                                     continue;
-                                case CellType.STRING:
+                                case CellType.String:
                                     dataGridRow[j] = cell.StringCellValue;
                                     continue;
-                                case CellType.FORMULA:
+                                case CellType.Formula:
                                     // A formula's cached numeric result is read first. A text
                                     // result throws, and the cached string is used instead.
                                     try
@@ -615,21 +615,21 @@ namespace BMS_TOOL
                         {
                             switch (cell.CellType)
                             {
-                                case CellType.ERROR:
+                                case CellType.Error:
                                     continue;
-                                case CellType.BLANK:
+                                case CellType.Blank:
                                     dataGridRow[j] = "[null]";
                                     continue;
-                                case CellType.BOOLEAN:
+                                case CellType.Boolean:
                                     dataGridRow[j] = cell.BooleanCellValue;
                                     continue;
-                                case CellType.NUMERIC:
+                                case CellType.Numeric:
                                     dataGridRow[j] = cell.ToString();
                                     continue;
-                                case CellType.STRING:
+                                case CellType.String:
                                     dataGridRow[j] = cell.StringCellValue;
                                     continue;
-                                case CellType.FORMULA:
+                                case CellType.Formula:
                                     try
                                     {
                                         dataGridRow[j] = cell.NumericCellValue;

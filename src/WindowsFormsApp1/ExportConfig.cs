@@ -7,27 +7,6 @@ using System.Data.SqlClient;
 
 namespace WindowsFormsApp1
 {
-    public class JobtableData
-    {
-        public int JobID;
-        public string JobName;
-        public int ToolModel;
-        public int NumberOfScrews;
-        public int CycleDuration;
-        public int Torquelevel;
-        public bool Lockafterfinsh;
-        public bool HMILock;
-        public int OperationMode;
-        public int CountStrategy;
-        public int ExtraScrews;
-        public int JointMode;
-        public bool Buzzer;
-        public bool PowerGuard;
-        public int FavorteTorquelevel;
-        public int TargetValues;
-        public bool KickbackControl;
-    }
-
     /// <summary>
     /// Holds the same fields as JobtableData, all as text, so a value can exist here that does not
     /// parse into the typed class.

@@ -1,0 +1,75 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CyveTec;
+using Xunit;
+
+namespace WindowsFormsApp1.Tests
+{
+    public class StartAndConnectTests
+    {
+        [Fact]
+        public void StartShowsTheSplashThenTheConnectionWindowWithTheControllerPort()
+        {
+            bool splashSeen = false;
+            object[] ports = null;
+            Timer watch = new Timer { Interval = 100 };
+            watch.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    splashSeen |= form is FormStart;
+                    if (form is FormSeria && ports == null)
+                    {
+                        ports = new object[Controller.Field<ComboBox>(form, "comboBox_Port").Items.Count];
+                        Controller.Field<ComboBox>(form, "comboBox_Port").Items.CopyTo(ports, 0);
+                        form.Close();
+                    }
+                }
+            };
+            watch.Start();
+            typeof(FormStart).Assembly.EntryPoint.Invoke(null, null);
+            watch.Stop();
+
+            Assert.True(splashSeen);
+            Assert.Contains(Controller.Port, ports);
+        }
+
+        [Fact]
+        public void ConnectReadsTheControllerAndDisconnectClosesThePort()
+        {
+            using (FormSeria form = new FormSeria())
+            {
+                form.Show();
+                ComboBox ports = Controller.Field<ComboBox>(form, "comboBox_Port");
+                Button connect = Controller.Field<Button>(form, "button_openPort");
+                ports.SelectedItem = Controller.Port;
+
+                Controller.Click(form, "button_openPort_Click");
+                Assert.True(SerialHelper.SerialPortIsOpen());
+                Assert.Equal("Connected", Controller.Field<Label>(form, "Connectedtip").Text);
+                Assert.Equal("Disconnect", connect.Text);
+
+                Controller.Click(form, "button_openPort_Click");
+                Assert.False(SerialHelper.SerialPortIsOpen());
+                Assert.Equal("Connect", connect.Text);
+            }
+        }
+
+        [Fact]
+        public void ConnectWithNoPortSelectedReportsTheFailure()
+        {
+            using (FormSeria form = new FormSeria())
+            {
+                form.Show();
+                Controller.Field<ComboBox>(form, "comboBox_Port").SelectedIndex = -1;
+
+                Controller.Click(form, "button_openPort_Click");
+
+                Assert.False(SerialHelper.SerialPortIsOpen());
+                Assert.Equal("Connection failed", Controller.Field<Label>(form, "Connectedtip").Text);
+            }
+        }
+    }
+}
