@@ -69,6 +69,8 @@ namespace WindowsFormsApp1.Tests
         {
             SerialHelper.CloseSerialPort();
             string programEnd = "/dev/ttyUSB78", deviceEnd = "/tmp/crc-test-device";
+            File.Delete(programEnd);
+            File.Delete(deviceEnd);
             Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + programEnd + " pty,raw,echo=0,link=" + deviceEnd);
             try
             {
