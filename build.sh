@@ -16,7 +16,9 @@ if [ -n "$need" ]; then
 fi
 mkdir -p stubs/bin
 gcc -shared -fPIC -O2 -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl
+gcc -shared -fPIC -O2 -o stubs/bin/libuser32.so stubs/user32.c
 dotnet build -c Release -v q -nologo stubs/ControllerStub/ControllerStub.csproj
 dotnet build -c Release -v q -nologo tests/WindowsFormsApp1.Tests.csproj
 export MONO_IOMAP=all
 export LD_PRELOAD="$PWD/stubs/bin/ptyshim.so"
+export LD_LIBRARY_PATH="$PWD/stubs/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -27,6 +28,46 @@ namespace WindowsFormsApp1.Tests
         public static void Click(object owner, string handler)
         {
             Call(owner, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Once a window that match accepts is open, runs answer on it (from the message loop, so
+        /// a modal dialog can be answered).
+        /// </summary>
+        public static void WhenShown(Func<Form, bool> match, Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
+                if (form != null)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    answer(form);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with path, as a user who types it and presses Save or Open.
+        /// </summary>
+        public static void AnswerFileDialog(string path)
+        {
+            WhenShown(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm", dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Presses the button named name on the next window of type T.
+        /// </summary>
+        public static void Press<T>(string name) where T : Form
+        {
+            WhenShown(f => f is T, form => Field<Button>(form, name).PerformClick());
         }
 
         /// <summary>
