@@ -223,6 +223,7 @@ namespace WindowsFormsApp1
             ListToolModel[3] = tabPageToolModel3.Text;
             ListToolModel[4] = tabPageToolModel4.Text;
             ListToolModel[5] = tabPageToolModel5.Text;
+            ListToolModel[6] = tabPageToolModel6.Text;
 
         }
       

@@ -19,13 +19,11 @@ using Microsoft.Win32;
 using CyveTec;
 using System.Timers;
 using WindowsFormsApplication1;
-using IniReader;
 using System.Runtime.CompilerServices;
 using Application = System.Windows.Forms.Application;
 using ComboBox = System.Windows.Forms.ComboBox;
 using DataGridView = System.Windows.Forms.DataGridView;
 using DataGridViewCellEventArgs = System.Windows.Forms.DataGridViewCellEventArgs;
-using ImageEx;
 using Point = System.Drawing.Point;
 
 

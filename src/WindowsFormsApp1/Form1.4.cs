@@ -428,8 +428,7 @@ namespace WindowsFormsApp1
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Adds a default entry (port 1, action 1, event 0) to the grid; unlike button3 it does
-            // not save the port config.
+            // Adds a default entry (port 1, action 1, event 0) to the grid and saves the port config.
             outPortEvent port = new outPortEvent();
             port.Port = 1;
             port.Action = 1;
@@ -438,6 +437,7 @@ namespace WindowsFormsApp1
             //刷新画面
             IOPortInitDataGridView();
             IOPortChangeFlg = 1;
+            SaveOutPortConfig();
             this.Update();
         }
 

@@ -1388,7 +1388,11 @@ namespace WindowsFormsApp1
                 }
                 else if (jobtable.ToolModel == 6)
                 {
-                    jobtabledatastr.ToolModel = "IDR 18V-650 T";
+                    jobtabledatastr.ToolModel = "IDS 18V-650 T";
+                }
+                else if (jobtable.ToolModel == 7)
+                {
+                    jobtabledatastr.ToolModel = "ISR 18V-50 E";
                 }
                 // Torque level is written as a plain number here, so level 0 appears as "0", not
                 // as the "H" shown in the grid.
