@@ -102,6 +102,8 @@ namespace WindowsFormsApp1.Tests
             {
                 SerialHelper.CloseSerialPort();
                 socat.Kill();
+                File.Delete(programEnd);
+                File.Delete(deviceEnd);
             }
         }
     }

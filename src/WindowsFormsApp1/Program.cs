@@ -18,7 +18,7 @@ namespace WindowsFormsApp1
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FormStart());
-            Application.Run(new FormSeria());
+            Application.Run(new Form1());
         }
     }
 }
