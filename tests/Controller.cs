@@ -22,7 +22,8 @@ namespace WindowsFormsApp1.Tests
 
         public static object Call(object owner, string name, params object[] args)
         {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+            return owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(owner, args);
         }
 
         public static void Click(object owner, string handler)
@@ -34,7 +35,7 @@ namespace WindowsFormsApp1.Tests
         /// Once a window that match accepts is open, runs answer on it (from the message loop, so
         /// a modal dialog can be answered).
         /// </summary>
-        public static void WhenShown(Func<Form, bool> match, Action<Form> answer)
+        public static Timer WhenShown(Func<Form, bool> match, Action<Form> answer)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -48,6 +49,7 @@ namespace WindowsFormsApp1.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
@@ -63,11 +65,27 @@ namespace WindowsFormsApp1.Tests
         }
 
         /// <summary>
-        /// Presses the button named name on the next window of type T.
+        /// Presses the button named name on the next window of type T; with times, on each of the
+        /// next so many times such a window shows.
         /// </summary>
-        public static void Press<T>(string name) where T : Form
+        public static void Press<T>(string name, int times = 1) where T : Form
         {
-            WhenShown(f => f is T, form => Field<Button>(form, name).PerformClick());
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is T && f.Visible);
+                if (form == null)
+                {
+                    return;
+                }
+                if (--times == 0)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                }
+                Field<Button>(form, name).PerformClick();
+            };
+            timer.Start();
         }
 
         /// <summary>

@@ -10,9 +10,10 @@ namespace WindowsFormsApp1.Tests
     public class StartAndConnectTests
     {
         [Fact]
-        public void StartShowsTheSplashThenTheConnectionWindowWithTheControllerPort()
+        public void StartShowsTheSplashThenTheMainWindowWithTheConnectionWindowOverIt()
         {
             bool splashSeen = false;
+            string[] tabs = null;
             object[] ports = null;
             Timer watch = new Timer { Interval = 100 };
             watch.Tick += (s, e) =>
@@ -20,10 +21,18 @@ namespace WindowsFormsApp1.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     splashSeen |= form is FormStart;
-                    if (form is FormSeria && ports == null)
+                    if (form is Form1 && tabs == null)
+                    {
+                        tabs = Controller.Field<TabControl>(form, "tabContorl1").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
+                    }
+                    if (form is FormSeria && form.Visible && ports == null)
                     {
                         ports = new object[Controller.Field<ComboBox>(form, "comboBox_Port").Items.Count];
                         Controller.Field<ComboBox>(form, "comboBox_Port").Items.CopyTo(ports, 0);
+                        Controller.Field<Button>(form, "btnSkip").PerformClick();
+                    }
+                    else if (form is Form1 && ports != null)
+                    {
                         form.Close();
                     }
                 }
@@ -34,6 +43,7 @@ namespace WindowsFormsApp1.Tests
 
             Assert.True(splashSeen);
             Assert.Contains(Controller.Port, ports);
+            Assert.Equal(new[] { "Tool setting", "Job table", "Job source", "Barcode", "IO port", "Beeper", "Network" }, tabs);
         }
 
         [Fact]
