@@ -7,4 +7,4 @@ stubs/start-controller.sh
 out=tests/bin/Release/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out/"
 cd "$out"
-xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe WindowsFormsApp1.Tests.dll -noappdomain -parallel none
+timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe WindowsFormsApp1.Tests.dll -noappdomain -parallel none

@@ -16,10 +16,11 @@ namespace WindowsFormsApp1.Tests
             {
                 Controller.Field<ComboBox>(window, "comboBox_Port").SelectedItem = Controller.Port;
                 Controller.Field<Button>(window, "button_openPort").PerformClick();
-                window.Close();
             });
+            // Once connected, the window closes itself after two seconds.
             Click("btnCom_Click");
             Assert.True(SerialHelper.SerialPortIsOpen());
+            Assert.False(Controller.Field<Form>(form, "formSeria").Visible);
 
             Controller.Press<FormSeria>("button_openPort");
             Controller.WhenShown(f => f is FormSeria, window => window.Close());

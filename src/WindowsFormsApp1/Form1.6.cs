@@ -131,6 +131,13 @@ namespace WindowsFormsApp1
         {
             InitializeComponent();
             initParingContrl();
+            // The connection window hides itself once connected. On Windows hiding a modal window
+            // ends its ShowDialog; Mono keeps the loop running, so end it here.
+            formSeria.VisibleChanged += (s, e) =>
+            {
+                if (!formSeria.Visible && formSeria.Modal)
+                    formSeria.DialogResult = DialogResult.OK;
+            };
         }
 
         public string ApplyResource(Type resourceObject, string Name)
