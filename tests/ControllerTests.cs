@@ -37,7 +37,7 @@ namespace WindowsFormsApp1.Tests
             Protocol.SetModbus(10, 0x1050, new byte[] { 0x32, 0x0A, 0xAD, 0x5D, 0x09, 0x50, 1, 2, 3, 4 });
             Protocol.SetModbus(10, 0x1100, new byte[] { 0xAB, 0xCD, 0, 0, 0, 0, 0, 0, 0, 0x01 });
 
-            foreach (var family in new[] { Tuple.Create("IDS 18V-200 T", 1), Tuple.Create("EXACT NFC", 2) })
+            foreach (var family in new[] { Tuple.Create("IDS 18V-200 T", 1), Tuple.Create("ISR 18V-50 E", 6) })
             {
                 Protocol.SetModbus(10, 0x1089, Bytes(family.Item1.PadRight(10), 16));
                 Click("btnTooparingRead_Click");
@@ -69,6 +69,7 @@ namespace WindowsFormsApp1.Tests
         {
             Assert.Equal(6, Controller.Call(form, "GetcbTooltype", "isr 18v-50 e      "));
             Assert.Equal(5, Controller.Call(form, "GetcbTooltype", "IDS 18V-650 T"));
+            Assert.Equal(2, Controller.Call(form, "GetcbTooltype", "EXACT NFC \0\0"));
             Assert.Equal(0, Controller.Call(form, "GetcbTooltype", "IDS 18V"));
             Assert.Equal(0, Controller.Call(form, "GetcbTooltype", "DRILL 2000 X"));
         }

@@ -183,6 +183,16 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
+        public void TheConfigFileNamesEachJobsToolModelAsItsJobTableTab()
+        {
+            TabControl tabs = Get<TabControl>("tabControl2");
+            for (int model = 1; model <= 7; model++)
+            {
+                Assert.Equal(tabs.TabPages[model - 1].Text, JobtableSel.JobtableToJobtableStr(Job(1, "A", model)).ToolModel);
+            }
+        }
+
+        [Fact]
         public void EveryJobFieldRoundTripsThroughTheJobTableFile()
         {
             JobtableData job = new JobtableData
