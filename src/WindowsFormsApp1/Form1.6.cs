@@ -72,46 +72,8 @@ namespace WindowsFormsApp1
         /// </summary>
         private int width;
 
-        //IO ports: the Config.ini words, as saveConfig reads them
-        private List<string> ListEventData = new List<string>
-        {
-            "Detect correct tool",
-            "Detect wrong tool",
-            "Job completed",
-            "Job not completed",
-            "Job over time",
-            "Disable tool picked up",
-            "Slipped screw detected",
-            "Controller disable",
-            "Network connnected",
-            "Network disconnnected",
-            "Standby",
-            "Job reset",
-            "Repeated tightening",
-            "Input command from button click",
-            "Input command from barcode scanner",
-            "Receive network signal",
-            "Process Successfully Issued",
-            "Process Not Successfully Issued"
-        };
-        private List<string> ListOutModeData = new List<string>
-        {
-            "Constant off",
-            "Constant on",
-            "Pulse 300ms",
-            "Pulse 500ms",
-            "Pulse 1000ms",
-            "Constant Pulse 300ms",
-            "Constant Pulse 500ms",
-            "Constant Pulse 1000ms"
-        };
-        private List<string> ListInput = new List<string>
-        {
-            "Hold no action",
-            "Controller disabled",
-            "Controller enabled",
-            "Start a job"
-        };
+        //IO ports: the Config.ini words are saveConfig's, which reads them back
+        private List<string> ListEventData = saveConfig.ListEventData;
         private List<outPortEvent> ListOutPortRead = new List<outPortEvent>();
 
         //change flags of the tabs: 0 unchanged, 1 edited, 2 written to the controller
@@ -461,18 +423,15 @@ namespace WindowsFormsApp1
         private void IOPortInitDataGridView()
         {
             ColumnIOPort.Items.Clear();
-            for (int port = 1; port <= 6; port++)
-            {
-                ColumnIOPort.Items.Add("Port " + port);
-            }
+            ColumnIOPort.Items.AddRange(saveConfig.ListIOData.ToArray());
             ColumnEventName.Items.Clear();
             ColumnEventName.Items.AddRange(ListEventData.ToArray());
             ColumnOutMode.Items.Clear();
-            ColumnOutMode.Items.AddRange(ListOutModeData.ToArray());
+            ColumnOutMode.Items.AddRange(saveConfig.ListOutModeData.ToArray());
             dataGridView_IOPort.Rows.Clear();
             foreach (outPortEvent port in ListOutPortRead)
             {
-                dataGridView_IOPort.Rows.Add("Port " + port.Port, ListEventData[port.Even], ListOutModeData[port.Action]);
+                dataGridView_IOPort.Rows.Add(saveConfig.ListIOData[port.Port - 1], ListEventData[port.Even], saveConfig.ListOutModeData[port.Action]);
             }
         }
 
@@ -481,11 +440,11 @@ namespace WindowsFormsApp1
             outPortEvent port = ListOutPortRead[e.RowIndex];
             string value = (string)dataGridView_IOPort.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (dataGridView_IOPort.Columns[e.ColumnIndex] == ColumnIOPort)
-                port.Port = ColumnIOPort.Items.IndexOf(value) + 1;
+                port.Port = saveConfig.ListIOData.IndexOf(value) + 1;
             else if (dataGridView_IOPort.Columns[e.ColumnIndex] == ColumnEventName)
                 port.Even = ListEventData.IndexOf(value);
             else if (dataGridView_IOPort.Columns[e.ColumnIndex] == ColumnOutMode)
-                port.Action = ListOutModeData.IndexOf(value);
+                port.Action = saveConfig.ListOutModeData.IndexOf(value);
             IOPortChangeFlg = 1;
             SaveOutPortConfig();
         }
@@ -520,12 +479,12 @@ namespace WindowsFormsApp1
             for (int i = 0; i < ListEventData.Count; i++)
             {
                 outPortEvent port = ListOutPortRead.LastOrDefault(p => p.Even == i);
-                IniFile.Write(ConfigFilePath, "Output Port", ListEventData[i], port == null ? "" : "Port " + port.Port + "," + ListOutModeData[port.Action]);
+                IniFile.Write(ConfigFilePath, "Output Port", ListEventData[i], port == null ? "" : saveConfig.ListIOData[port.Port - 1] + "," + saveConfig.ListOutModeData[port.Action]);
             }
             ComboBox[] events = { cbEvent1, cbEvent2, cbEvent3, cbEvent4 };
             for (int n = 0; n < events.Length; n++)
             {
-                string value = ListInput[Math.Max(events[n].SelectedIndex, 0)];
+                string value = saveConfig.ListInput[Math.Max(events[n].SelectedIndex, 0)];
                 if (events[n].SelectedIndex == 3 && jobtableDataArray[n] != null)
                 {
                     value += "," + jobtableDataArray[n].JobID + "," + jobtableDataArray[n].JobName;
@@ -608,10 +567,10 @@ namespace WindowsFormsApp1
             for (int i = 0; i < ListEventData.Count; i++)
             {
                 string[] value = IniFile.Read(path, "Output Port", ListEventData[i]).Split(',');
-                int port = Enumerable.Range(1, 6).FirstOrDefault(n => value[0] == "Port " + n);
+                int port = saveConfig.ListIOData.IndexOf(value[0]) + 1;
                 if (port > 0)
                 {
-                    ListOutPortRead.Add(new outPortEvent { Port = port, Even = i, Action = Math.Max(value.Length > 1 ? ListOutModeData.IndexOf(value[1]) : 0, 0) });
+                    ListOutPortRead.Add(new outPortEvent { Port = port, Even = i, Action = Math.Max(value.Length > 1 ? saveConfig.ListOutModeData.IndexOf(value[1]) : 0, 0) });
                 }
             }
             IOPortInitDataGridView();
@@ -620,7 +579,7 @@ namespace WindowsFormsApp1
             for (int n = 0; n < events.Length; n++)
             {
                 string[] value = IniFile.Read(path, "Input Port", "Input Port " + (n + 1)).Split(',');
-                events[n].SelectedIndex = Math.Max(ListInput.IndexOf(value[0]), 0);
+                events[n].SelectedIndex = Math.Max(saveConfig.ListInput.IndexOf(value[0]), 0);
                 jobtableDataArray[n] = events[n].SelectedIndex == 3 && value.Length > 1 ? ListJobtableData.FirstOrDefault(job => job.JobID.ToString() == value[1]) : null;
             }
 

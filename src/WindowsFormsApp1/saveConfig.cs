@@ -25,7 +25,7 @@ namespace WindowsFormsApp1
         /// of each entry is the event index stored in outPortEvent.Even, which ListEventData2 uses
         /// for display text, so both lists need the same order and length (18).
         /// </summary>
-        private System.Collections.Generic.List<string> ListEventData = new System.Collections.Generic.List<string>
+        internal static readonly System.Collections.Generic.List<string> ListEventData = new System.Collections.Generic.List<string>
         {
             "Detect correct tool",
             "Detect wrong tool",
@@ -71,7 +71,7 @@ namespace WindowsFormsApp1
             "Process Successfully Issued",
             "Process Not Successfully Issued",
         };
-        private System.Collections.Generic.List<string> ListIOData = new System.Collections.Generic.List<string>
+        internal static readonly System.Collections.Generic.List<string> ListIOData = new System.Collections.Generic.List<string>
         {
             "Port 1",
             "Port 2",
@@ -80,7 +80,7 @@ namespace WindowsFormsApp1
             "Port 5",
             "Port 6"
         };
-        private System.Collections.Generic.List<string> ListOutModeData = new System.Collections.Generic.List<string>
+        internal static readonly System.Collections.Generic.List<string> ListOutModeData = new System.Collections.Generic.List<string>
         {
             "Constant off",
             "Constant on",
@@ -91,7 +91,7 @@ namespace WindowsFormsApp1
             "Constant Pulse 500ms",
             "Constant Pulse 1000ms"
         };
-        private System.Collections.Generic.List<string> ListInput = new System.Collections.Generic.List<string>
+        internal static readonly System.Collections.Generic.List<string> ListInput = new System.Collections.Generic.List<string>
         {
             "Hold no action",
             "Controller disabled",
