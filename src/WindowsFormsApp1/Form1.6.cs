@@ -431,7 +431,7 @@ namespace WindowsFormsApp1
             dataGridView_IOPort.Rows.Clear();
             foreach (outPortEvent port in ListOutPortRead)
             {
-                dataGridView_IOPort.Rows.Add(saveConfig.ListIOData[port.Port - 1], ListEventData[port.Even], saveConfig.ListOutModeData[port.Action]);
+                dataGridView_IOPort.Rows.Add(saveConfig.ListIOData[port.Port - 1], ListEventData[port.Even], saveConfig.ListOutModeData[port.Action], ColumnAction.Text);
             }
         }
 
