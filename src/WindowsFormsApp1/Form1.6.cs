@@ -128,9 +128,11 @@ namespace WindowsFormsApp1
             SetColumnHeadersHeight(Settings.Default.DefaultLanguage);
             tabContorlSelectChanged(this, EventArgs.Empty);
 
-            btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            // The clock shows the PC's time in the form write_tiume_config sends.
+            EventHandler showTime = (s, a) => btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            showTime(this, EventArgs.Empty);
             clockTimer.Interval = 1000;
-            clockTimer.Tick += (s, a) => btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            clockTimer.Tick += showTime;
             clockTimer.Start();
 
             // The connection window opens over the main window once it is shown.
