@@ -98,14 +98,9 @@ namespace WindowsFormsApp1.Tests
         {
             DataGridView view = Get<DataGridView>(grid);
             DataGridViewCellEventArgs args = new DataGridViewCellEventArgs(view.Columns[column].Index, row);
-            foreach (string handler in new[] { "JobtableDataGridViewCellContentClick", "BarcodeDataGridViewCellContentClick", "dataGridView_IOPort_CellContentClick" })
-            {
-                if ((grid == "dataGridView_Barcode") == (handler == "BarcodeDataGridViewCellContentClick") && (grid == "dataGridView_IOPort") == (handler == "dataGridView_IOPort_CellContentClick"))
-                {
-                    Controller.Call(form, handler, view, args);
-                    return;
-                }
-            }
+            string handler = grid == "dataGridView_Barcode" ? "BarcodeDataGridViewCellContentClick"
+                : grid == "dataGridView_IOPort" ? "dataGridView_IOPort_CellContentClick" : "JobtableDataGridViewCellContentClick";
+            Controller.Call(form, handler, view, args);
         }
 
         /// <summary>

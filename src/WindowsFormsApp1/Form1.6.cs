@@ -230,15 +230,25 @@ namespace WindowsFormsApp1
             return false;
         }
 
-        private void btnConfigRead_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Shows the tip box; with the port closed it shows the disconnected tip and is false.
+        /// </summary>
+        private bool PortOpenForTip()
         {
             tipsForms.Show();
             tipsForms.BringToFront();
             if (!SerialHelper.SerialPortIsOpen())
             {
                 tipsForms.setTip(ApplyResource(GetType(), "COMPortDisconnected"), false);
-                return;
+                return false;
             }
+            return true;
+        }
+
+        private void btnConfigRead_Click(object sender, EventArgs e)
+        {
+            if (!PortOpenForTip())
+                return;
             bool success = read_ReaderPitd_config() & read_BareToolNumber_config() & read_ToolParingconfig();
             PcbaJobtable = read_Jobtable_fromPCBA(0x1000);
             success = success && PcbaJobtable != null && read_jobNumber_barCodeNumber_config() && read_jobtable_barCodetable_config();
@@ -249,13 +259,8 @@ namespace WindowsFormsApp1
 
         private void btnConfigUpdate_Click(object sender, EventArgs e)
         {
-            tipsForms.Show();
-            tipsForms.BringToFront();
-            if (!SerialHelper.SerialPortIsOpen())
-            {
-                tipsForms.setTip(ApplyResource(GetType(), "COMPortDisconnected"), false);
+            if (!PortOpenForTip())
                 return;
-            }
             bool jobs = Write_jobSource();
             if (jobs)
             {
