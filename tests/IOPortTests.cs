@@ -25,29 +25,64 @@ namespace WindowsFormsApp1.Tests
             Assert.Equal(expected.OrderBy(e => e), Events.Where(e => Output(e) != "").Select(e => e + "=" + Output(e)).OrderBy(e => e));
         }
 
-        void Edit(int row, int column, string value)
+        DataGridView Grid => Get<DataGridView>("dataGridView_IOPort");
+
+        void Press(string button)
         {
-            DataGridView grid = Get<DataGridView>("dataGridView_IOPort");
-            grid.Rows[row].Cells[column].Value = value;
-            Controller.Call(form, "dataGridView_IOPort_CellEndEdit", grid, new DataGridViewCellEventArgs(column, row));
+            Get<Button>(button).PerformClick();
+            Controller.Pump(100);
+        }
+
+        /// <summary>
+        /// Clicks the cell and picks the value in its drop-down, leaving the edit open.
+        /// </summary>
+        void Pick(int row, int column, string value)
+        {
+            Grid.CurrentCell = Grid[column, row];
+            ((ComboBox)Grid.EditingControl).SelectedItem = value;
+        }
+
+        /// <summary>
+        /// Picks the value, then moves to the row's Remove cell, which ends the edit.
+        /// </summary>
+        void Choose(int row, int column, string value)
+        {
+            Pick(row, column, value);
+            Grid.CurrentCell = Grid[3, row];
+            Controller.Pump(50);
+        }
+
+        void Remove(int row)
+        {
+            Grid.CurrentCell = Grid[3, row];
+            ClickCell("dataGridView_IOPort", "ColumnAction", row);
         }
 
         [Fact]
-        public void OutputPortsAddedChangedRemovedAndDefaultedAgreeWithConfigIni()
+        public void OutputPortsAddedChangedRemovedAndDefaultedOnTheShownTabAgreeWithConfigIni()
         {
-            Click("btnCreaterPort_Click");
-            AssertGridAndConfigAgree("Detect correct tool=Port 1,Constant on");
+            ShowTab(4);
+            Press("btnCreaterPort");
+            Press("btnAddPort");
+            // The first click on the new row ends the edit the grid opened on the first row.
+            Choose(1, 1, "Job over time");
+            Choose(1, 0, "Port 3");
+            // A choice still open when a port is added is kept.
+            Pick(1, 2, "Pulse 500ms");
+            Press("btnAddPort");
+            Remove(0);
+            AssertGridAndConfigAgree("Job over time=Port 3,Pulse 500ms", "Detect correct tool=Port 1,Constant on");
 
-            Edit(0, 0, "Port 3");
-            Edit(0, 1, "Job over time");
-            Edit(0, 2, "Pulse 500ms");
-            AssertGridAndConfigAgree("Job over time=Port 3,Pulse 500ms");
+            Press("btnUseDefaultSetting");
+            Remove(0);
+            AssertGridAndConfigAgree("Job completed=Port 1,Constant on",
+                "Job reset=Port 1,Constant Pulse 300ms", "Job not completed=Port 2,Constant Pulse 300ms", "Job over time=Port 3,Constant Pulse 300ms");
 
-            Click("btnCreaterPort_Click");
-            ClickCell("dataGridView_IOPort", "ColumnAction", 0);
-            AssertGridAndConfigAgree("Detect correct tool=Port 1,Constant on");
-
-            Click("btnUseDefaultSetting_Click");
+            // Rows read from Config.ini at start, then more added on the shown tab.
+            Restart();
+            ShowTab(4);
+            Press("btnCreaterPort");
+            Press("btnUseDefaultSetting");
             AssertGridAndConfigAgree("Detect correct tool=Port 1,Constant on", "Job completed=Port 1,Constant on",
                 "Job reset=Port 1,Constant Pulse 300ms", "Job not completed=Port 2,Constant Pulse 300ms", "Job over time=Port 3,Constant Pulse 300ms");
         }
@@ -90,11 +125,12 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void EveryOutModeAndInputChoiceIsSavedInConfigIniWords()
         {
+            ShowTab(4);
             for (int mode = 0; mode < Modes.Length; mode++)
             {
-                Click("btnCreaterPort_Click");
-                Edit(mode, 1, Events[mode]);
-                Edit(mode, 2, Modes[mode]);
+                Press("btnCreaterPort");
+                Choose(mode, 1, Events[mode]);
+                Choose(mode, 2, Modes[mode]);
             }
             AddJobs(Job(7, "Seven", 1));
             string[] inputs = { "Hold no action", "Controller disabled", "Controller enabled", "Start a job,7,Seven" };

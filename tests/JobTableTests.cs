@@ -157,6 +157,9 @@ namespace WindowsFormsApp1.Tests
 
             Assert.Equal("Reading the job table failed", Tip());
             Assert.Equal("Stays", Rows(Grids[0]).Single()[1]);
+            // The jobs behind the grid stay too: the next job follows them.
+            CreateJob(0, "Next");
+            Assert.Equal(new[] { "1-Stays", "2-Next" }, Form1.LoadListJobtableFromFile(JobTable).Select(job => job.JobID + "-" + job.JobName));
         }
 
         [Fact]
@@ -180,6 +183,9 @@ namespace WindowsFormsApp1.Tests
             mode.SelectedIndex = 1;
             Assert.False(Get<Button>("btnFormJobSource").Visible);
             Assert.Equal("Dynamic", IniFile.Read(ConfigIni, "Job Source Select", "Job Source change mode"));
+            Assert.Equal("Dynamic", Text("labelJobtable"));
+            Restart();
+            Assert.Equal("Dynamic", Text("labelJobtable"));
         }
 
         [Fact]

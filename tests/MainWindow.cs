@@ -86,6 +86,15 @@ namespace WindowsFormsApp1.Tests
                 .ToList();
         }
 
+        /// <summary>
+        /// Shows the main tab, as a user does: a grid opens its cells' editors only when shown.
+        /// </summary>
+        protected void ShowTab(int index)
+        {
+            Get<TabControl>("tabContorl1").SelectedIndex = index;
+            Controller.Pump(200);
+        }
+
         protected void Click(string handler)
         {
             Controller.Click(form, handler);

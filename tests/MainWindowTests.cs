@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CyveTec;
 using Xunit;
@@ -29,9 +30,20 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void TheClockButtonSetsTheControllerClockFromThePcTime()
+        public void TheClockButtonSetsTheControllerClockFromThePcTimeWhateverItsRegionalFormat()
         {
-            Controller.Pump(1100);
+            CultureInfo regional = Thread.CurrentThread.CurrentCulture;
+            // Thai regional settings count years in the Buddhist era.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            try
+            {
+                Restart();
+                Controller.Pump(1100);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = regional;
+            }
             DateTime shown = DateTime.ParseExact(Text("btnTime"), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             Assert.True(Math.Abs((DateTime.Now - shown).TotalSeconds) < 3);
 

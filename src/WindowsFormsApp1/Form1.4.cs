@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Net;
@@ -428,7 +429,9 @@ namespace WindowsFormsApp1
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Adds a default entry (port 1, action 1, event 0) to the grid and saves the port config.
+            // Adds a default entry (port 1, action 1, event 0) to the grid and saves the port config,
+            // after a choice still open in the grid.
+            dataGridView_IOPort.EndEdit();
             outPortEvent port = new outPortEvent();
             port.Port = 1;
             port.Action = 1;
@@ -459,18 +462,20 @@ namespace WindowsFormsApp1
                 try
                 {
                     SourceTableFilePath = open.FileName;
-                    ListJobtableData = LoadListJobtableFromFile(SourceTableFilePath);
+                    List<JobtableData> jobs = LoadListJobtableFromFile(SourceTableFilePath);
                     // Both lists come from the same file; each one may be empty on its own.
-                    ListBarCodeData = BarcodeLoadListFromFile(SourceTableFilePath);
+                    List<BarcodeData> barcodes = BarcodeLoadListFromFile(SourceTableFilePath);
 
                     //Explain the number of rows or other reading errors, and reading fails
-                    if (((ListJobtableData.Count == 0) && (ListBarCodeData.Count == 0)) || (ListJobtableData.Count > 100 || ListBarCodeData.Count > 100))
+                    if (((jobs.Count == 0) && (barcodes.Count == 0)) || (jobs.Count > 100 || barcodes.Count > 100))
                     {
                         tipsForms.Show();
                         tipsForms.setTip(ApplyResource(GetType(), "btnTableReadFail"), false);
                     }
                     else
                     {
+                        ListJobtableData = jobs;
+                        ListBarCodeData = barcodes;
                         JobtableInitDataGridView(false);
                         BarcodeInitDataGridView(false);
                         //Save the original path of Jobtable into the configuration file

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -116,11 +117,10 @@ namespace WindowsFormsApp1
             ListBarCodeData = BarcodeLoadListFromFile(JobTablefilePath);
             BarcodeInitDataGridView(false);
             JobsoucrInitControl();
+            ColumnIOPort.Items.AddRange(saveConfig.ListIOData.ToArray());
+            ColumnEventName.Items.AddRange(ListEventData.ToArray());
+            ColumnOutMode.Items.AddRange(saveConfig.ListOutModeData.ToArray());
             ReadConfigFile(ConfigFilePath);
-            cbEvent1.SelectedIndexChanged += new EventHandler(cbEvent_SelectedIndexChanged);
-            cbEvent2.SelectedIndexChanged += new EventHandler(cbEvent_SelectedIndexChanged);
-            cbEvent3.SelectedIndexChanged += new EventHandler(cbEvent_SelectedIndexChanged);
-            cbEvent4.SelectedIndexChanged += new EventHandler(cbEvent_SelectedIndexChanged);
             // Reading the file back is no edit.
             JobsorceChangeFlg = 0;
             IOPortChangeFlg = 0;
@@ -129,7 +129,7 @@ namespace WindowsFormsApp1
             tabContorlSelectChanged(this, EventArgs.Empty);
 
             // The clock shows the PC's time in the form write_tiume_config sends.
-            EventHandler showTime = (s, a) => btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            EventHandler showTime = (s, a) => btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             showTime(this, EventArgs.Empty);
             clockTimer.Interval = 1000;
             clockTimer.Tick += showTime;
@@ -427,18 +427,23 @@ namespace WindowsFormsApp1
         #endregion
 
         #region IO ports, beeper and the configuration file
+        /// <summary>
+        /// Shows ListOutPortRead. Under Mono the grid opens an editor on a row as soon as it is
+        /// added, so each row is added with its values, and the columns' choices, which never
+        /// change, are filled once in Form1_Load: changing them re-fills an open editor. An edit
+        /// still open when the rows are cleared belongs to the list before the change: it is
+        /// dropped, not saved.
+        /// </summary>
         private void IOPortInitDataGridView()
         {
-            ColumnIOPort.Items.Clear();
-            ColumnIOPort.Items.AddRange(saveConfig.ListIOData.ToArray());
-            ColumnEventName.Items.Clear();
-            ColumnEventName.Items.AddRange(ListEventData.ToArray());
-            ColumnOutMode.Items.Clear();
-            ColumnOutMode.Items.AddRange(saveConfig.ListOutModeData.ToArray());
+            dataGridView_IOPort.CellEndEdit -= dataGridView_IOPort_CellEndEdit;
             dataGridView_IOPort.Rows.Clear();
+            dataGridView_IOPort.CellEndEdit += dataGridView_IOPort_CellEndEdit;
             foreach (outPortEvent port in ListOutPortRead)
             {
-                dataGridView_IOPort.Rows.Add(saveConfig.ListIOData[port.Port - 1], ListEventData[port.Even], saveConfig.ListOutModeData[port.Action], ColumnAction.Text);
+                DataGridViewRow row = new DataGridViewRow();
+                row.CreateCells(dataGridView_IOPort, saveConfig.ListIOData[port.Port - 1], ListEventData[port.Even], saveConfig.ListOutModeData[port.Action], ColumnAction.Text);
+                dataGridView_IOPort.Rows.Add(row);
             }
         }
 
@@ -582,11 +587,14 @@ namespace WindowsFormsApp1
             }
             IOPortInitDataGridView();
 
+            // A choice the user changes is saved; one read from the file is not.
             ComboBox[] events = { cbEvent1, cbEvent2, cbEvent3, cbEvent4 };
             for (int n = 0; n < events.Length; n++)
             {
                 string[] value = IniFile.Read(path, "Input Port", "Input Port " + (n + 1)).Split(',');
+                events[n].SelectedIndexChanged -= cbEvent_SelectedIndexChanged;
                 events[n].SelectedIndex = Math.Max(saveConfig.ListInput.IndexOf(value[0]), 0);
+                events[n].SelectedIndexChanged += cbEvent_SelectedIndexChanged;
                 jobtableDataArray[n] = events[n].SelectedIndex == 3 && value.Length > 1 ? ListJobtableData.FirstOrDefault(job => job.JobID.ToString() == value[1]) : null;
             }
 
@@ -613,6 +621,7 @@ namespace WindowsFormsApp1
             else
             {
                 JobsorceInitSetting(1);
+                labelJobtable.Text = ApplyResource(GetType(), "lableDynamic");
             }
         }
 

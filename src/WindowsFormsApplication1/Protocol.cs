@@ -11,13 +11,14 @@ namespace WindowsFormsApplication1
     public static class Protocol
     {
         private const int ReplyTimeout = 500;
+        private const int Tries = 3;
 
         /// <summary>
         /// Reads count holding registers (function 0x03) from address. Item2 holds 2 x count bytes
         /// in the memory image; Item1 is false on a closed port, time-out, bad CRC or exception
         /// reply, after the given number of tries.
         /// </summary>
-        public static Tuple<bool, byte[]> GetModbus(int slave, int address, int count, int tries = 3)
+        public static Tuple<bool, byte[]> GetModbus(int slave, int address, int count, int tries = Tries)
         {
             byte[] request = { (byte)slave, 0x03, (byte)(address >> 8), (byte)address, (byte)(count >> 8), (byte)count };
             for (int i = 0; i < tries; i++)
@@ -39,8 +40,8 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Writes the memory image data (an odd length is padded with 0) to the registers from
-        /// address on, with function 0x10. False on a closed port, time-out, bad CRC or exception
-        /// reply.
+        /// address on, with function 0x10, tried as often as a read: writing the same registers
+        /// again is harmless. False on a closed port, time-out, bad CRC or exception reply.
         /// </summary>
         public static bool SetModbus(int slave, int address, byte[] data)
         {
@@ -58,7 +59,14 @@ namespace WindowsFormsApplication1
                 // Low byte of a register goes second on the wire.
                 request[7 + (i ^ 1)] = data[i];
             }
-            return Transact(request, 8) != null;
+            for (int i = 0; i < Tries; i++)
+            {
+                if (Transact(request, 8) != null)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
