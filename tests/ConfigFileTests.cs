@@ -43,8 +43,8 @@ namespace WindowsFormsApp1.Tests
             ChooseInputs(0, 0, 1, 2);
             // The IO port tab in use: three rows, a cell of the last one open for editing.
             ShowTab(4);
-            Get<Button>("btnAddPort").PerformClick();
-            Get<Button>("btnAddPort").PerformClick();
+            Press("btnAddPort");
+            Press("btnAddPort");
             DataGridView grid = Get<DataGridView>("dataGridView_IOPort");
             grid.CurrentCell = grid[0, 2];
             Controller.AnswerFileDialog(saved);

@@ -27,12 +27,6 @@ namespace WindowsFormsApp1.Tests
 
         DataGridView Grid => Get<DataGridView>("dataGridView_IOPort");
 
-        void Press(string button)
-        {
-            Get<Button>(button).PerformClick();
-            Controller.Pump(100);
-        }
-
         /// <summary>
         /// Clicks the cell and picks the value in its drop-down, leaving the edit open.
         /// </summary>

@@ -95,6 +95,12 @@ namespace WindowsFormsApp1.Tests
             Controller.Pump(200);
         }
 
+        protected void Press(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Controller.Pump(100);
+        }
+
         protected void Click(string handler)
         {
             Controller.Click(form, handler);
