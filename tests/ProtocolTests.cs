@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using CyveTec;
 using WindowsFormsApplication1;
 using Xunit;
@@ -65,79 +62,13 @@ namespace WindowsFormsApp1.Tests
             Assert.False(Protocol.SetModbus(10, 0x3000, new byte[2]));
         }
 
-        /// <summary>
-        /// Runs talk with the program's port on a socat pair of the test's own, while device
-        /// plays the controller on the pair's other end; what the device asserts fails the test.
-        /// </summary>
-        static void OnOwnPair(Action<FileStream> device, Action talk)
-        {
-            SerialHelper.CloseSerialPort();
-            string programEnd = "/dev/ttyUSB78", deviceEnd = "/tmp/protocol-test-device";
-            File.Delete(programEnd);
-            File.Delete(deviceEnd);
-            Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + programEnd + " pty,raw,echo=0,link=" + deviceEnd);
-            try
-            {
-                for (int i = 0; i < 50 && !(File.Exists(programEnd) && File.Exists(deviceEnd)); i++)
-                {
-                    Thread.Sleep(100);
-                }
-                Assert.True(SerialHelper.OpenSerialPort(programEnd, 115200, "1 bit", "NONE", 8));
-                using (FileStream stream = new FileStream(deviceEnd, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
-                {
-                    Exception failed = null;
-                    Thread answer = new Thread(() =>
-                    {
-                        try
-                        {
-                            device(stream);
-                        }
-                        catch (Exception e)
-                        {
-                            failed = e;
-                        }
-                    }) { IsBackground = true };
-                    answer.Start();
-                    talk();
-                    Assert.True(answer.Join(2000), "The device did not get every request it waited for");
-                    Assert.Null(failed);
-                }
-            }
-            finally
-            {
-                SerialHelper.CloseSerialPort();
-                socat.Kill();
-                File.Delete(programEnd);
-                File.Delete(deviceEnd);
-            }
-        }
-
-        static byte[] Request(FileStream device, int length)
-        {
-            byte[] request = new byte[length];
-            for (int n = 0; n < length; n += device.Read(request, n, length - n)) { }
-            return request;
-        }
-
-        /// <summary>
-        /// Sends the reply with its CRC in the last two bytes, its low byte spoilt unless goodCrc.
-        /// </summary>
-        static void Reply(FileStream device, bool goodCrc, params byte[] reply)
-        {
-            ushort crc = Protocol.Crc16(reply, reply.Length - 2);
-            reply[reply.Length - 2] = (byte)(goodCrc ? crc : ~crc);
-            reply[reply.Length - 1] = (byte)(crc >> 8);
-            device.Write(reply, 0, reply.Length);
-            device.Flush();
-        }
-
         [Fact]
         public void AReplyWithAWrongCrcGivesFalse()
         {
-            OnOwnPair(device =>
+            Controller.OnOwnPair(device =>
             {
-                Request(device, 8);
-                Reply(device, false, 10, 0x03, 2, 0x12, 0x34, 0, 0);
+                Controller.Request(device, 8);
+                Controller.Reply(device, false, 10, 0x03, 2, 0x12, 0x34, 0, 0);
             }, () => Assert.False(Protocol.GetModbus(10, 0x3000, 1, 1).Item1));
         }
 
@@ -145,12 +76,12 @@ namespace WindowsFormsApp1.Tests
         public void AWriteWhoseReplyIsLostIsSentAgain()
         {
             bool written = false;
-            OnOwnPair(device =>
+            Controller.OnOwnPair(device =>
             {
-                byte[] first = Request(device, 11);
+                byte[] first = Controller.Request(device, 11);
                 Assert.Equal(new byte[] { 10, 0x10, 0x30, 0x00, 0, 1, 2, 0x12, 0x34 }, first.Take(9));
-                Assert.Equal(first, Request(device, 11));
-                Reply(device, true, 10, 0x10, 0x30, 0x00, 0, 1, 0, 0);
+                Assert.Equal(first, Controller.Request(device, 11));
+                Controller.Reply(device, true, 10, 0x10, 0x30, 0x00, 0, 1, 0, 0);
             }, () => written = Protocol.SetModbus(10, 0x3000, new byte[] { 0x34, 0x12 }));
             Assert.True(written);
         }
