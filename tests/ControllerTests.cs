@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -110,6 +111,38 @@ namespace WindowsFormsApp1.Tests
             Assert.Equal("1-First", Text("JobIDdecription"));
             Assert.Equal(new[] { "First", "Second" }, Form1.LoadListJobtableFromFile(JobTable).Select(job => job.JobName));
             Assert.Equal("Front", Form1.BarcodeLoadListFromFile(JobTable).Single().NotesName);
+        }
+
+        [Fact]
+        public void AJobSourceTheControllerRefusesFailsTheWriteAndLeavesTheJobTableUnwritten()
+        {
+            AddJobs(Job(1, "First", 1));
+            Get<ComboBox>("cb_FormJobTask").SelectedIndex = 0;
+            PickJob(0);
+            Click("btnFormJobSource_Click");
+            FillNetwork("192.168.1.50");
+            List<int> written = new List<int>();
+
+            // Takes every write up to the network settings, the last one, but the job source's.
+            Controller.OnOwnPair(device =>
+            {
+                int address;
+                do
+                {
+                    byte[] head = Controller.Request(device, 7);
+                    Controller.Request(device, head[6] + 2);
+                    address = head[2] << 8 | head[3];
+                    written.Add(address);
+                    if (address == 0x1000)
+                        Controller.Reply(device, true, 10, 0x90, 2, 0, 0);
+                    else
+                        Controller.Reply(device, true, 10, 0x10, head[2], head[3], head[4], head[5], 0, 0);
+                } while (address != 0x1055);
+            }, () => Click("btnConfigUpdate_Click"));
+
+            Assert.Equal("Writing the configuration failed", Tip());
+            Assert.Contains(0x1000, written);
+            Assert.DoesNotContain(0x1200, written);
         }
 
         [Fact]

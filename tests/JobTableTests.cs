@@ -84,6 +84,23 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
+        public void AModifiedJobRenamesItsBarcodeRuleWhileTheStaticSourceAndAnInputPortHaveNoJobYet()
+        {
+            AddJobs(Job(1, "Alpha", 1));
+            FillBarcode("Front", "AB*", "1");
+            Click("btnBarcodeCreate_Click");
+            Get<ComboBox>("cb_FormJobTask").SelectedIndex = 0;
+            Get<ComboBox>("cbEvent2").SelectedIndex = 3;
+
+            FillJob("Beta");
+            ClickCell(Grids[0], "ColumnPage0Action1", 0);
+            Controller.Pump(100);
+
+            Assert.Equal("Beta", Rows("dataGridView_Barcode")[0][4]);
+            Assert.Equal("Beta", Form1.BarcodeLoadListFromFile(JobTable)[0].JobName);
+        }
+
+        [Fact]
         public void DeleteAsksFirstThenTheJobLeavesGridAndFile()
         {
             AddJobs(Job(1, "A", 1), Job(2, "B", 1));
@@ -96,6 +113,18 @@ namespace WindowsFormsApp1.Tests
             ClickCell(Grids[0], "ColumnPage0Action2", 0);
             Assert.Equal("B", Rows(Grids[0]).Single()[1]);
             Assert.Equal("B", Form1.LoadListJobtableFromFile(JobTable).Single().JobName);
+        }
+
+        [Fact]
+        public void TheFirstGridsRowsActOnTheirOwnJobsWhenItAlsoShowsToolModelZero()
+        {
+            AddJobs(Job(1, "Zero", 0), Job(2, "One", 1));
+            AnswerMessages("btnOK");
+
+            ClickCell(Grids[0], "ColumnPage0Action2", 0);
+
+            Assert.Equal("One", Rows(Grids[0]).Single()[1]);
+            Assert.Equal("One", Form1.LoadListJobtableFromFile(JobTable).Single().JobName);
         }
 
         [Fact]
@@ -196,6 +225,25 @@ namespace WindowsFormsApp1.Tests
             {
                 Assert.Equal(tabs.TabPages[model - 1].Text, JobtableSel.JobtableToJobtableStr(Job(1, "A", model)).ToolModel);
             }
+        }
+
+        [Fact]
+        public void AStaticJobOfTheSeventhModelIsSavedWithItsFavouriteLevelsTargetsAndKickback()
+        {
+            JobtableData job = Job(3, "Cover", 7);
+            job.FavorteTorquelevel = 0x6003;
+            job.TargetValues = 90300;
+            job.KickbackControl = true;
+            AddJobs(job);
+            Get<TabControl>("tabControl2").SelectedIndex = 6;
+            Get<ComboBox>("cb_FormJobTask").SelectedIndex = 0;
+            PickJob(0);
+            Click("btnFormJobSource_Click");
+
+            Assert.Equal("ISR 18V-50 E", IniFile.Read(ConfigIni, "Job table", "Tool model"));
+            Assert.Equal("H,1,C1,C2", IniFile.Read(ConfigIni, "Job table", "Favorte Torque level"));
+            Assert.Equal("3.1/1.3/NA", IniFile.Read(ConfigIni, "Job table", "C1/C2/C2"));
+            Assert.Equal("True", IniFile.Read(ConfigIni, "Job table", "Kickback Control"));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CyveTec;
 using Xunit;
@@ -52,6 +53,11 @@ namespace WindowsFormsApp1.Tests
             string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ini");
             saveConfig form = new saveConfig("unused.ini", SaveTitle);
             form.Show();
+
+            Controller.WhenShown(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm",
+                dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
+            Controller.Click(form, "btnConnectNext_Click");
+            Assert.False(form.IsDisposed);
 
             Controller.AnswerFileDialog(target);
             Controller.Click(form, "btnConnectNext_Click");

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,6 +65,25 @@ namespace WindowsFormsApp1.Tests
                 Controller.Click(form, "button_openPort_Click");
                 Assert.False(SerialHelper.SerialPortIsOpen());
                 Assert.Equal("Connect", connect.Text);
+            }
+        }
+
+        [Fact]
+        public void APortThatIsGoneWhenTheWindowIsShownAgainLeavesNothingSelected()
+        {
+            const string unplugged = "/dev/ttyUSB79";
+            File.Create(unplugged).Dispose();
+            using (FormSeria form = new FormSeria())
+            {
+                form.Show();
+                ComboBox ports = Controller.Field<ComboBox>(form, "comboBox_Port");
+                ports.SelectedItem = unplugged;
+                File.Delete(unplugged);
+
+                form.initsetting();
+
+                Assert.Equal(-1, ports.SelectedIndex);
+                Assert.DoesNotContain(unplugged, ports.Items.Cast<string>());
             }
         }
 

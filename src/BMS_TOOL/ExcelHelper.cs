@@ -160,9 +160,10 @@ namespace BMS_TOOL
             {
                 FileStream readStream = new FileStream(sourcePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(readStream);
-                readStream = new FileStream(destinationPath, FileMode.Create);
-                workbook.Write(readStream);
-                readStream.Close();
+                using (readStream = new FileStream(destinationPath, FileMode.Create))
+                {
+                    workbook.Write(readStream);
+                }
                 return true;
             }
             catch
@@ -227,6 +228,7 @@ namespace BMS_TOOL
                 {
                     myFile.Close();
                 }
+                return true;
             }
             catch
             {
@@ -286,6 +288,7 @@ namespace BMS_TOOL
                 {
                     myFile.Close();
                 }
+                return true;
             }
             catch
             {
@@ -323,6 +326,7 @@ namespace BMS_TOOL
                 {
                     myFile.Close();
                 }
+                return true;
             }
             catch
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing.Text;
+using System.Runtime.InteropServices;
 
 namespace CyveTec
 {
@@ -17,11 +18,11 @@ namespace CyveTec
         /// <param name="fontData">从资源文件中获取的字体数据流byte[]型</param>
         public static unsafe void InstallFontNeeded(byte[] fontData)
         {
-            // Pins the array so the garbage collector cannot move it while AddMemoryFont reads it.
-            fixed (byte* pFontDate = fontData)
-            {
-                FontCollection.AddMemoryFont((IntPtr)pFontDate, fontData.Length);
-            }
+            // The collection reads the font from this memory for as long as it lives, so the font
+            // is copied to unmanaged memory that is never moved or freed.
+            IntPtr pFontDate = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, pFontDate, fontData.Length);
+            FontCollection.AddMemoryFont(pFontDate, fontData.Length);
         }
         /// <summary>
         /// 通过路径安装字体

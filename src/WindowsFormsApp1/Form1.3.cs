@@ -309,9 +309,9 @@ namespace WindowsFormsApp1
             //block for Source 
             if (cb_FormJobTask.SelectedIndex == 0)
             {
-                // Only when the job source is the dynamic mode, index 0, and its job has the
-                // edited ID is the source job replaced.
-                if (ListJobtableData[RowIndex].JobID == jobtableData.JobID)
+                // Only when the job source is index 0 and a job picked for it has the edited ID
+                // is the source job replaced.
+                if ((jobtableData != null) && (ListJobtableData[RowIndex].JobID == jobtableData.JobID))
                 {
                     JobsorceInitSetting(0, ListJobtableData[RowIndex]);
                     JobsorceChangeFlg = 1;//support
@@ -339,8 +339,9 @@ namespace WindowsFormsApp1
             if (cbEvent1.SelectedIndex == 3)
             {
                 // IO inputs set to the job event, selected index 3, hold a copy of a job in
-                // jobtableDataArray; that copy is replaced with the edited job when the IDs match.
-                if (ListJobtableData[RowIndex].JobID == jobtableDataArray[0].JobID)
+                // jobtableDataArray once one is picked; that copy is replaced with the edited job
+                // when the IDs match.
+                if ((jobtableDataArray[0] != null) && (ListJobtableData[RowIndex].JobID == jobtableDataArray[0].JobID))
                 {
                     jobtableDataArray[0] = ListJobtableData[RowIndex];
                     tB_Input1.Text = jobtableDataArray[0].JobName;
@@ -349,7 +350,7 @@ namespace WindowsFormsApp1
             }
             if (cbEvent2.SelectedIndex == 3)
             {
-                if (ListJobtableData[RowIndex].JobID == jobtableDataArray[1].JobID)
+                if ((jobtableDataArray[1] != null) && (ListJobtableData[RowIndex].JobID == jobtableDataArray[1].JobID))
                 {
                     jobtableDataArray[1] = ListJobtableData[RowIndex];
                     tB_Input2.Text = jobtableDataArray[1].JobName;
@@ -358,7 +359,7 @@ namespace WindowsFormsApp1
             }
             if (cbEvent3.SelectedIndex == 3)
             {
-                if (ListJobtableData[RowIndex].JobID == jobtableDataArray[2].JobID)
+                if ((jobtableDataArray[2] != null) && (ListJobtableData[RowIndex].JobID == jobtableDataArray[2].JobID))
                 {
                     jobtableDataArray[2] = ListJobtableData[RowIndex];
                     tB_Input3.Text = jobtableDataArray[2].JobName;
@@ -367,7 +368,7 @@ namespace WindowsFormsApp1
             }
             if (cbEvent4.SelectedIndex == 3)
             {
-                if (ListJobtableData[RowIndex].JobID == jobtableDataArray[3].JobID)
+                if ((jobtableDataArray[3] != null) && (ListJobtableData[RowIndex].JobID == jobtableDataArray[3].JobID))
                 {
                     jobtableDataArray[3] = ListJobtableData[RowIndex];
                     tB_Input4.Text = jobtableDataArray[3].JobName;
@@ -381,7 +382,9 @@ namespace WindowsFormsApp1
             int tmp = 0;
             for (int i = 0; i < ListJobtableData.Count; i++)
             {
-                if (ListJobtableData[i].ToolModel == ToolModel)
+                // The first grid also shows the jobs of ToolModel 0, as addListJobtableData routes
+                // them, so they are counted with ToolModel 1.
+                if (ListJobtableData[i].ToolModel == ToolModel || (ToolModel == 1 && ListJobtableData[i].ToolModel == 0))
                 {
                     if (tmp == R_RowIndex)
                     {
@@ -1052,9 +1055,8 @@ namespace WindowsFormsApp1
                             jobtableData = SelJobtable;
                         sucessFg = write_jobsourceConfig(jobtableData, 0x1000);
                         write_static_select_config(0);
-                        // This result overwrites the source write result, so a failed source write
-                        // is not reported when the barcode write succeeds.
-                        sucessFg = Write_ListBarCodeData();
+                        // Both the source write and the barcode write must succeed.
+                        sucessFg = Write_ListBarCodeData() && sucessFg;
                     }
                 }
                 catch

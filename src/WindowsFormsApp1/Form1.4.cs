@@ -524,7 +524,7 @@ namespace WindowsFormsApp1
                     tipsForms.setTip(ApplyResource(GetType(), "btnTableReadFail"), false);
                 }
             }
-
+            open.Dispose();
 
         }
 

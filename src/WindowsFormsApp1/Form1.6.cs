@@ -463,7 +463,7 @@ namespace WindowsFormsApp1
 
         private void dataGridView_IOPort_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && dataGridView_IOPort.Columns[e.ColumnIndex] == ColumnAction)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dataGridView_IOPort.Columns[e.ColumnIndex] == ColumnAction)
             {
                 ListOutPortRead.RemoveAt(e.RowIndex);
                 IOPortInitDataGridView();

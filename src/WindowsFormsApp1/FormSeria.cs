@@ -140,12 +140,12 @@ namespace WindowsFormsApp1
 
 		public void initsetting()
 		{
-			// Remembers the position, not the name. After the refresh the same index may point to
-			// a different port.
-			int index = 0;
+			// Remembers the port by name: after the refresh it may stand at another position, or
+			// be gone, and then nothing is selected.
+			string port = "";
 			if (this.comboBox_Port.Items.Count > 0)
 			{
-				index = this.comboBox_Port.SelectedIndex;
+				port = this.comboBox_Port.Text;
 			}
 			this.updateLanguage();
 			this.btnSkip.Visible = false;
@@ -164,7 +164,7 @@ namespace WindowsFormsApp1
 			this.comboBox_Port_update();
 			if (this.comboBox_Port.Items.Count > 0)
 			{
-				this.comboBox_Port.SelectedIndex = index;
+				this.comboBox_Port.SelectedIndex = this.comboBox_Port.Items.IndexOf(port);
 			}
 			this.btnhelp.Location = new Point(this.labelConnectComPort.Location.X + this.labelConnectComPort.Width, this.btnhelp.Location.Y);
 			this.label_ComPort.Location = new Point(this.comboBox_Port.Location.X - this.label_ComPort.Width - 20, this.label_ComPort.Location.Y);

@@ -38,6 +38,10 @@ namespace WindowsFormsApp1
 			{
 				this.components.Dispose();
 			}
+			if (disposing)
+			{
+				this.ComTimer.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 

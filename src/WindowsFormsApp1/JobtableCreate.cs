@@ -363,7 +363,7 @@ namespace WindowsFormsApp1
         /// Reads every control into a JobtableData and passes it to Form1.AddModifyJobTablData with
         /// modifyFlag. The form closes only after that call returns. Any parse failure lands in the
         /// catch and shows the same fill-in message. One example is a hint such as "e.g: 10" left
-        /// in a number box.
+        /// in a number box; the name hint counts as unfilled too.
         /// </summary>
         private void btnCreate_Click(object sender, EventArgs e)
         {
@@ -372,6 +372,10 @@ namespace WindowsFormsApp1
                 JobtableData cUpData = new JobtableData();
                 cUpData.JobID = Convert.ToInt32(this.tB_JobID.Text, 10);
                 cUpData.JobName = this.tB_NotesName.Text;
+                if (cUpData.JobName == "e.g:abcd")
+                {
+                    throw new FormatException();
+                }
                 // The combobox is 0-based and the saved tool model 1-based, so index 6 saves 7.
                 cUpData.ToolModel = this.cB_ToolType.SelectedIndex+1;
                 cUpData.NumberOfScrews = Convert.ToInt32(this.tB_NumberOfScrews.Text, 10);

@@ -1044,10 +1044,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void selectCurRow(DataGridView obj, int selectRowIndex, int selectColumnIndex)
         {
-            // The header row reports index -1, and clicks on non-checkbox cells are ignored, so
-            // only a click on a tick cell records a position. The clicked row's own value is not
-            // set here; it comes from the grid's own toggle.
-            if (obj.Columns[selectColumnIndex] is DataGridViewCheckBoxColumn && selectRowIndex >= 0)
+            // The header row and the row header column report index -1, and clicks on
+            // non-checkbox cells are ignored, so only a click on a tick cell records a position.
+            // The clicked row's own value is not set here; it comes from the grid's own toggle.
+            if (selectColumnIndex >= 0 && obj.Columns[selectColumnIndex] is DataGridViewCheckBoxColumn && selectRowIndex >= 0)
             {
                 selectDataGridView = obj;
                 RowIndex = selectRowIndex;
@@ -1283,6 +1283,9 @@ namespace WindowsFormsApp1
             // Builds the text form that is written to Config.ini. Which fields carry values
             // depends on the tool model; the rest get "NA".
             JobtableDataStr jobtabledatastr = new JobtableDataStr();
+            jobtabledatastr.FavorteTorquelevel = "NA";
+            jobtabledatastr.TargetValues = "NA";
+            jobtabledatastr.KickbackControl = "NA";
             jobtabledatastr.JobID = jobtable.JobID.ToString();
             jobtabledatastr.JobName = jobtable.JobName;
             jobtabledatastr.NumberOfScrews = jobtable.NumberOfScrews.ToString();
@@ -1393,6 +1396,10 @@ namespace WindowsFormsApp1
                 else if (jobtable.ToolModel == 7)
                 {
                     jobtabledatastr.ToolModel = "ISR 18V-50 E";
+                    // As its grid shows them, on one line.
+                    jobtabledatastr.FavorteTorquelevel = Form1.FavorteTorquelevel(jobtable.FavorteTorquelevel).Replace("\r\n", ",");
+                    jobtabledatastr.TargetValues = Form1.getTargetValues(jobtable.TargetValues, jobtable.FavorteTorquelevel);
+                    jobtabledatastr.KickbackControl = jobtable.KickbackControl.ToString();
                 }
                 // Torque level is written as a plain number here, so level 0 appears as "0", not
                 // as the "H" shown in the grid.

@@ -543,12 +543,16 @@ namespace WindowsFormsApp1
                 {
                     //配置对话框                
                     sfd.Filter = "*.ini|*.INI";
-                    // Cancelling the dialog copies nothing, but the form still flags, publishes
-                    // and closes. The copy overwrites an existing target file.
+                    // Cancelling the dialog copies nothing and leaves the form open. The copy
+                    // overwrites an existing target file.
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
                         string path = sfd.FileName;
                         System.IO.File.Copy(filePath, path, true);
+                    }
+                    else
+                    {
+                        return;
                     }
                     // This is set only here. uploadConfig_FormClosed reads it to decide whether to
                     // notify the main window.
