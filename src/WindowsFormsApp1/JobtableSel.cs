@@ -1042,23 +1042,23 @@ namespace WindowsFormsApp1
         /// Records which grid, row and column hold the current tick, for btnSelect_Click to read
         /// back.
         /// </summary>
-        private void selectCurRow(DataGridView obj, int selectRowIndex, int selectColumnIndex)
+        private void selectCurRow(DataGridView dataGridView, int selectRowIndex, int selectColumnIndex)
         {
             // The header row and the row header column report index -1, and clicks on
             // non-checkbox cells are ignored, so only a click on a tick cell records a position.
             // The clicked row's own value is not set here; it comes from the grid's own toggle.
-            if (selectColumnIndex >= 0 && obj.Columns[selectColumnIndex] is DataGridViewCheckBoxColumn && selectRowIndex >= 0)
+            if (selectColumnIndex >= 0 && dataGridView.Columns[selectColumnIndex] is DataGridViewCheckBoxColumn && selectRowIndex >= 0)
             {
-                selectDataGridView = obj;
+                selectDataGridView = dataGridView;
                 RowIndex = selectRowIndex;
                 ColumnIndex = selectColumnIndex;
                 // Unticks every other row of the same grid, so the boxes in one tab stay mutually
                 // exclusive.
-                for (int i = 0; i < obj.Rows.Count; i++)
+                for (int i = 0; i < dataGridView.Rows.Count; i++)
                 {
                     if (i != selectRowIndex)
                     {
-                        obj.Rows[i].Cells[selectColumnIndex].Value = false;
+                        dataGridView.Rows[i].Cells[selectColumnIndex].Value = false;
                     }
                 }
             }
@@ -1067,14 +1067,14 @@ namespace WindowsFormsApp1
         /// Clears the tick in every row of a whole grid. It is used on the grids that were not
         /// clicked, so at most one job is ticked across all tabs.
         /// </summary>
-        private void setOtherRowfalse(DataGridView obj)
+        private void setOtherRowfalse(DataGridView dataGridView)
         {
-            for (int i = 0; i < obj.Rows.Count; i++)
+            for (int i = 0; i < dataGridView.Rows.Count; i++)
             {
                 // The tick column is taken to be the last column of every grid. The designer
                 // places each Action1 checkbox column last; a column added after it would have a
                 // data cell cleared here instead.
-                obj.Rows[i].Cells[obj.ColumnCount - 1].Value = false;
+                dataGridView.Rows[i].Cells[dataGridView.ColumnCount - 1].Value = false;
             }
         }
         /// <summary>
@@ -1086,11 +1086,11 @@ namespace WindowsFormsApp1
         {
             // Grids are told apart by their designer Name strings, so renaming a grid in the
             // designer stops its branch from matching.
-            DataGridView obj = (DataGridView)sender;
-            if (obj.Name == "dataGridView_ISR18V30P")
+            DataGridView dataGridView = (DataGridView)sender;
+            if (dataGridView.Name == "dataGridView_ISR18V30P")
             {
                 Toolmode = 1;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_EXACTNFC);
                 setOtherRowfalse(dataGridView_IDS18V125T);
@@ -1098,10 +1098,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDS18V650T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_ISR18V200T")
+            else if (dataGridView.Name == "dataGridView_ISR18V200T")
             {
                 Toolmode = 2;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_EXACTNFC);
                 setOtherRowfalse(dataGridView_IDS18V125T);
@@ -1109,10 +1109,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDS18V650T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_EXACTNFC")
+            else if (dataGridView.Name == "dataGridView_EXACTNFC")
             {
                 Toolmode = 3;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_IDS18V125T);
@@ -1120,10 +1120,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDS18V650T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_IDS18V125T")
+            else if (dataGridView.Name == "dataGridView_IDS18V125T")
             {
                 Toolmode = 4;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_EXACTNFC);
@@ -1131,10 +1131,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDS18V650T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_IDR18V125T")
+            else if (dataGridView.Name == "dataGridView_IDR18V125T")
             {
                 Toolmode = 5;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_EXACTNFC);
@@ -1142,10 +1142,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDS18V650T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_IDS18V650T")
+            else if (dataGridView.Name == "dataGridView_IDS18V650T")
             {
                 Toolmode = 6;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_EXACTNFC);
@@ -1153,10 +1153,10 @@ namespace WindowsFormsApp1
                 setOtherRowfalse(dataGridView_IDR18V125T);
                 setOtherRowfalse(dataGridView_ISR_18V_50E);
             }
-            else if (obj.Name == "dataGridView_ISR_18V_50E")
+            else if (dataGridView.Name == "dataGridView_ISR_18V_50E")
             {
                 Toolmode = 7;
-                selectCurRow(obj, e.RowIndex, e.ColumnIndex);
+                selectCurRow(dataGridView, e.RowIndex, e.ColumnIndex);
                 setOtherRowfalse(dataGridView_ISR18V30P);
                 setOtherRowfalse(dataGridView_ISR18V200T);
                 setOtherRowfalse(dataGridView_EXACTNFC);
