@@ -626,7 +626,7 @@ namespace WindowsFormsApp1
                         ColumnPage0Operation_S.Width = 80;
                         ColumnPage0Action1_S.Width = 60;
 
-                        ColumnPage1JobID_S.Width = 40; ;
+                        ColumnPage1JobID_S.Width = 40;
                         ColumnPage1Jobname_S.Width = 70;
                         ColumnPage1Numberofsrews_S.Width = 60;
                         ColumnPage1Executiontimes_S.Width = 60;
@@ -1353,7 +1353,7 @@ namespace WindowsFormsApp1
                 // Count strategy and extra screws are filled only when lock after finish is set.
                 // Strategies 2 and 3 have their own labels; every other value, including 0 and 1,
                 // is written as reset counter when NOK.
-                if (jobtable.Lockafterfinsh == true)
+                if (jobtable.Lockafterfinsh)
                 {
                     if (jobtable.CountStrategy == 2)
                     {
