@@ -1189,27 +1189,27 @@ namespace WindowsFormsApp1
             try
             {
                 string fileName = System.Windows.Forms.Application.StartupPath + "\\Config.ini";
-                // This local shadows the field of the same name; only the argument is written.
-                JobtableDataStr jobtableData = new JobtableDataStr();
+                // Only the argument is written, not the jobtableData field.
+                JobtableDataStr jobtableDataStr = new JobtableDataStr();
                 //Set job table part
-                jobtableData = JobtableToJobtableStr(jobtable);
-                IniFile.Write(fileName, "Job table", "Job ID", jobtableData.JobID);
-                IniFile.Write(fileName, "Job table", "Job name", jobtableData.JobName);
-                IniFile.Write(fileName, "Job table", "Tool model", jobtableData.ToolModel);
-                IniFile.Write(fileName, "Job table", "Number of screws", jobtableData.NumberOfScrews);
-                IniFile.Write(fileName, "Job table", "Execution time(s)", jobtableData.CycleDuration);
-                IniFile.Write(fileName, "Job table", "Torque level", jobtableData.Torquelevel);
-                IniFile.Write(fileName, "Job table", "Lock after finsh", jobtableData.Lockafterfinsh);
-                IniFile.Write(fileName, "Job table", "HMI lock", jobtableData.HMILock);
-                IniFile.Write(fileName, "Job table", "Operation mode", jobtableData.OperationMode);
-                IniFile.Write(fileName, "Job table", "Extra screw count strategy", jobtableData.CountStrategy);
-                IniFile.Write(fileName, "Job table", "Extra screws", jobtableData.ExtraScrews);
-                IniFile.Write(fileName, "Job table", "Joint mode", jobtableData.JointMode);
-                IniFile.Write(fileName, "Job table", "Buzzer", jobtableData.Buzzer);
-                IniFile.Write(fileName, "Job table", "Power guard", jobtableData.PowerGuard);
-                IniFile.Write(fileName, "Job table", "Favorte Torque level", jobtableData.FavorteTorquelevel);
-                IniFile.Write(fileName, "Job table", "C1/C2/C2", jobtableData.TargetValues);
-                IniFile.Write(fileName, "Job table", "Kickback Control", jobtableData.KickbackControl);
+                jobtableDataStr = JobtableToJobtableStr(jobtable);
+                IniFile.Write(fileName, "Job table", "Job ID", jobtableDataStr.JobID);
+                IniFile.Write(fileName, "Job table", "Job name", jobtableDataStr.JobName);
+                IniFile.Write(fileName, "Job table", "Tool model", jobtableDataStr.ToolModel);
+                IniFile.Write(fileName, "Job table", "Number of screws", jobtableDataStr.NumberOfScrews);
+                IniFile.Write(fileName, "Job table", "Execution time(s)", jobtableDataStr.CycleDuration);
+                IniFile.Write(fileName, "Job table", "Torque level", jobtableDataStr.Torquelevel);
+                IniFile.Write(fileName, "Job table", "Lock after finsh", jobtableDataStr.Lockafterfinsh);
+                IniFile.Write(fileName, "Job table", "HMI lock", jobtableDataStr.HMILock);
+                IniFile.Write(fileName, "Job table", "Operation mode", jobtableDataStr.OperationMode);
+                IniFile.Write(fileName, "Job table", "Extra screw count strategy", jobtableDataStr.CountStrategy);
+                IniFile.Write(fileName, "Job table", "Extra screws", jobtableDataStr.ExtraScrews);
+                IniFile.Write(fileName, "Job table", "Joint mode", jobtableDataStr.JointMode);
+                IniFile.Write(fileName, "Job table", "Buzzer", jobtableDataStr.Buzzer);
+                IniFile.Write(fileName, "Job table", "Power guard", jobtableDataStr.PowerGuard);
+                IniFile.Write(fileName, "Job table", "Favorte Torque level", jobtableDataStr.FavorteTorquelevel);
+                IniFile.Write(fileName, "Job table", "C1/C2/C2", jobtableDataStr.TargetValues);
+                IniFile.Write(fileName, "Job table", "Kickback Control", jobtableDataStr.KickbackControl);
             }
             catch
             {
