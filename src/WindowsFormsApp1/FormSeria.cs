@@ -84,7 +84,6 @@ namespace WindowsFormsApp1
 		public void updateLanguage()
 		{
 
-            string uitype = Settings.Default.DefaultLanguage;
 			MultiLanguage.LoadLanguage(this, typeof(FormSeria));
 			this.Update();
 		}
@@ -193,9 +192,7 @@ namespace WindowsFormsApp1
 						this.Connectedtip.Visible = true;
 						this.Connectedtip.ForeColor = Color.Red;
 						this.Connectedtip.Text = this.ApplyResource(base.GetType(), "labelConnectionfailed");
-						Point location;
-						location = this.Connectedtip.Location;
-						location = this.Connectedtip.Location;
+						Point location = this.Connectedtip.Location;
 						// Centres the tip vertically on the icon. Example: icon Y 100 and height
 						// 40, tip height 20, gives 100 + 20 - 10 = 110.
 						location.Y = this.BtnImage.Location.Y + this.BtnImage.Size.Height / 2 - this.Connectedtip.Size.Height / 2;
