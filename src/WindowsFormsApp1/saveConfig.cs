@@ -307,8 +307,7 @@ namespace WindowsFormsApp1
                 {
                     for (i = 0; i < ListOutPortRead.Count; i++)
                     {
-                        outPortEvent port = new outPortEvent();
-                        port = ListOutPortRead[i];
+                        outPortEvent port = ListOutPortRead[i];
                         if (port.Port > 0)
                         {
                             // Port is 1-based, so it is shifted down for the zero-based list. For
