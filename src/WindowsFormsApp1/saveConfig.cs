@@ -47,7 +47,7 @@ namespace WindowsFormsApp1
             "Process Not Successfully Issued"
         };
         /// <summary>
-        /// This holds display text only. UpdataListIOData overwrites every entry with a resource
+        /// This holds display text only. UpdateListIOData overwrites every entry with a resource
         /// string, so the index order must match ListEventData, not these starting literals.
         /// </summary>
         private System.Collections.Generic.List<string> ListEventData2 = new System.Collections.Generic.List<string>
@@ -108,7 +108,7 @@ namespace WindowsFormsApp1
             "Port 6"
         };
         /// <summary>
-        /// UpdataListIOData replaces these entries in ListOutModeData order. Action indexes taken
+        /// UpdateListIOData replaces these entries in ListOutModeData order. Action indexes taken
         /// from ListOutModeData point into this list, so display text depends on that replacement
         /// having run.
         /// </summary>
@@ -168,7 +168,7 @@ namespace WindowsFormsApp1
             initControl();
             // This must run before any Read*Config call. Otherwise the output port listing uses
             // the starting literals of the "2" lists instead of localized text.
-            UpdataListIOData();
+            UpdateListIOData();
         }
         /// <summary>
         /// Without this call, PublishData goes to this form's own DataPublisher instance.
@@ -178,7 +178,7 @@ namespace WindowsFormsApp1
             // The caller's publisher replaces the default one created at field initialization.
             Loadpublisher = publisher;
         }
-        public void UpdataListIOData()
+        public void UpdateListIOData()
         {
             ListIOData2[0] = ApplyResource(this.GetType(), "labelPort1");
             ListIOData2[1] = ApplyResource(this.GetType(), "labelPort2");
@@ -239,7 +239,7 @@ namespace WindowsFormsApp1
             this.Update();
         }
         /// <summary>
-        /// This overload always shows the startup Config.ini. It does not call UpdataListIOData and
+        /// This overload always shows the startup Config.ini. It does not call UpdateListIOData and
         /// leaves configFg at its default of false.
         /// </summary>
         public saveConfig(string name)
