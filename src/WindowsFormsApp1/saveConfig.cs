@@ -574,7 +574,7 @@ namespace WindowsFormsApp1
             {
             }));
         }
-        private void FromSendMessage()
+        private void FormSendMessage()
         {
             // The main window is found by both class name and title "Form1". If either differs,
             // nothing is sent.
@@ -598,7 +598,7 @@ namespace WindowsFormsApp1
 
             if (configFg)
             {
-                FromSendMessage();
+                FormSendMessage();
             }
         }
 
