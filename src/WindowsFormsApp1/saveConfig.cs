@@ -266,10 +266,10 @@ namespace WindowsFormsApp1
                     // Each key in the "Output Port" section is an untranslated event name from
                     // ListEventData. The value is split on commas: field 0 is the port name and
                     // field 1, if present, is the output mode.
-                    string[] tempStr = IniFile.Read(_Path, "Output Port", ListEventData[i]).Split(',');
+                    string[] fields = IniFile.Read(_Path, "Output Port", ListEventData[i]).Split(',');
                     for (j = 0; j < ListIOData.Count; j++)
                     {
-                        if (tempStr[0] == ListIOData[j])
+                        if (fields[0] == ListIOData[j])
                         {
                             port.Port = j + 1; break;
                         }
@@ -284,11 +284,11 @@ namespace WindowsFormsApp1
                     // With no second field, Action keeps whatever outPortEvent starts with. The
                     // mode loop has no break, so the last match wins, but the mode names are
                     // distinct, so at most one can match.
-                    if (tempStr.Length > 1)
+                    if (fields.Length > 1)
                     {
                         for (j = 0; j < ListOutModeData.Count; j++)
                         {
-                            if (tempStr[1] == ListOutModeData[j])
+                            if (fields[1] == ListOutModeData[j])
                             {
                                 port.Action = j;
                             }
