@@ -216,7 +216,7 @@ namespace WindowsFormsApp1
         /// <summary>
         /// The pairing-ID reader's ID: 5 registers at 0x1100, shown as upper-case hex.
         /// </summary>
-        public bool read_ReaderPitd_config()
+        public bool read_ReaderPtid_config()
         {
             Tuple<bool, byte[]> ret = WindowsFormsApplication1.Protocol.GetModbus(0x0A, 0x1100, 5);
             if (ret.Item1)
@@ -249,7 +249,7 @@ namespace WindowsFormsApp1
         {
             if (!PortOpenForTip())
                 return;
-            bool success = read_ReaderPitd_config() & read_BareToolNumber_config() & read_ToolParingconfig();
+            bool success = read_ReaderPtid_config() & read_BareToolNumber_config() & read_ToolParingconfig();
             PcbaJobtable = read_Jobtable_fromPCBA(0x1000);
             success = success && PcbaJobtable != null && read_jobNumber_barCodeNumber_config() && read_jobtable_barCodetable_config();
             UpdateLanguageUI();

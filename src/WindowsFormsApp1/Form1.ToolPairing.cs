@@ -731,7 +731,7 @@ namespace WindowsFormsApp1
             }
             // The pairing-ID reader and the tool model are read before the serial and pairing ID.
             // Only the last pair decides the success tip.
-            read_ReaderPitd_config();
+            read_ReaderPtid_config();
             read_BareToolNumber_config();
             if (read_ToolParingconfig())
             {
