@@ -44,7 +44,7 @@ namespace WindowsFormsApp1
         private JobtableData jobtableData;
         private JobtableData PcbaJobtable;
         private JobtableData SelJobtable;
-        private JobtableData NodifyJobTableData;
+        private JobtableData ModifyJobTableData;
         private int JobSelectedIndex;
         /// <summary>
         /// The job started by each input port, 1 to 4.

@@ -402,8 +402,8 @@ namespace WindowsFormsApp1
                 JobtableCreate jobtableCreate = new JobtableCreate();
                 // The modify dialog works on the list entry itself, then the grids are rebuilt and
                 // the source, barcode and IO copies are refreshed from it.
-                NodifyJobTableData = ListJobtableData[RowIndex];
-                jobtableCreate.initSetting(true, NodifyJobTableData);
+                ModifyJobTableData = ListJobtableData[RowIndex];
+                jobtableCreate.initSetting(true, ModifyJobTableData);
                 jobtableCreate.ShowDialog();
                 JobtableInitDataGridView(false);
                 SynchJobtable();
