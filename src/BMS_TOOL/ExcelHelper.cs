@@ -32,7 +32,7 @@ namespace BMS_TOOL
         public bool CreatISheet(string sheet_name, DataGridView dataGridView,bool Lock)
         {
             ISheet sheet = workbook.CreateSheet(sheet_name);
-            if (Lock == true)
+            if (Lock)
             {
                 sheet.ProtectSheet("password");
                 // CreateSheet appends, so Count - 1 is the index of the sheet just made. Only
@@ -203,11 +203,11 @@ namespace BMS_TOOL
                         // "3.5" becomes 3.5. Anything else stays text.
                         if (int.TryParse(str, out xint))
                         {
-                            cell.SetCellValue((int)xint);
+                            cell.SetCellValue(xint);
                         }
                         else if (double.TryParse(str, out xdouble))
                         {
-                            cell.SetCellValue((double)xdouble);
+                            cell.SetCellValue(xdouble);
                         }
                         else
                         {
@@ -264,11 +264,11 @@ namespace BMS_TOOL
                     double xdouble = 0.0;
                     if (int.TryParse(str, out xint))
                     {
-                        cell.SetCellValue((int)xint);
+                        cell.SetCellValue(xint);
                     }
                     else if (double.TryParse(str, out xdouble))
                     {
-                        cell.SetCellValue((double)xdouble);
+                        cell.SetCellValue(xdouble);
                     }
                     else
                     {
@@ -311,8 +311,7 @@ namespace BMS_TOOL
             {
                 myFile = File.OpenRead(path);
                 workbook = new HSSFWorkbook(myFile);
-                HSSFWorkbook workbook1 = new HSSFWorkbook();
-                workbook = workbook1;
+                workbook = new HSSFWorkbook();
                 // 把Book对象写到Memory流。注意这里不能直接写到硬盘，否则导致0 size文件  
                 var fileStream = new MemoryStream();
                 workbook.Write(fileStream);
