@@ -490,7 +490,7 @@ namespace BMS_TOOL
         /// <param name="Outpath">输出存放的路径</param>  
         public static bool DataTableToExcelex(DataTable dt, string Outpath)
         {
-            bool infomation = false;
+            bool saved = false;
             IWorkbook workbook = null;
             FileStream fs = null;
             IRow row = null;
@@ -535,13 +535,13 @@ namespace BMS_TOOL
                         using (fs1 = File.Create(Outpath))
                         {
                             workbook.Write(fs1);
-                            infomation = true;
+                            saved = true;
                         }
-                        infomation = true;
+                        saved = true;
                         fs1.Close();
                     }
                 }
-                return infomation;
+                return saved;
             }
             catch (Exception ex)
             {
@@ -673,7 +673,7 @@ namespace BMS_TOOL
         /// <param name="Outpath">输出存放的路径</param>  
         public static bool DataTableToExcelex(DataTable dt, string Outpath,string Sheet,int index)
         {
-            bool infomation = false;
+            bool saved = false;
             IWorkbook workbook = null;
             FileStream fs = null;
             IRow row = null;
@@ -712,13 +712,13 @@ namespace BMS_TOOL
                         using (fs1 = File.Create(Outpath))
                         {
                             workbook.Write(fs1);
-                            infomation = true;
+                            saved = true;
                         }
-                        infomation = true;
+                        saved = true;
                         fs1.Close();
                     }
                 }
-                return infomation;
+                return saved;
             }
             catch (Exception ex)
             {
@@ -739,7 +739,7 @@ namespace BMS_TOOL
         /// </summary>
         public static bool DataTableToExcelExAll(DataTable dt, string Outpath)
         {
-            bool infomation = false;
+            bool saved = false;
             IWorkbook workbook = null;
             FileStream fs = null;
             IRow row = null;
@@ -780,13 +780,13 @@ namespace BMS_TOOL
                         using (fs1 = File.Create(Outpath))
                         {
                             workbook.Write(fs1);
-                            infomation = true;
+                            saved = true;
                         }
-                        infomation = true;
+                        saved = true;
                         fs1.Close();
                     }
                 }
-                return infomation;
+                return saved;
             }
             catch (Exception ex)
             {
@@ -806,7 +806,7 @@ namespace BMS_TOOL
         /// </summary>
         public static bool DataTableToExcelExAll(string Outpath, DataTable dt, string SheetName, DataTable dt2, string SheetName2)
         {
-            bool infomation = false;
+            bool saved = false;
             IWorkbook workbook = null;
             FileStream fs = null;
             IRow row = null;
@@ -861,13 +861,13 @@ namespace BMS_TOOL
                         using (fs1 = File.Create(Outpath))
                         {
                             workbook.Write(fs1);
-                            infomation = true;
+                            saved = true;
                         }
-                        infomation = true;
+                        saved = true;
                         fs1.Close();
                     }
                 }
-                return infomation;
+                return saved;
             }
             catch (Exception ex)
             {
