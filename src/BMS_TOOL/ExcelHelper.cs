@@ -15,11 +15,11 @@ namespace BMS_TOOL
     public class ExcelHelper
     {
         /// <summary>
-        /// Shared by CreatISheet and returned by CreatWorkbook. AddRows and clearRows replace it
+        /// Shared by CreateISheet and returned by GetWorkbook. AddRows and clearRows replace it
         /// with the workbook they load or build.
         /// </summary>
         private HSSFWorkbook workbook = new HSSFWorkbook();
-        public HSSFWorkbook CreatWorkbook()
+        public HSSFWorkbook GetWorkbook()
         {
             return workbook;
         }
@@ -29,7 +29,7 @@ namespace BMS_TOOL
         /// from row 1, with the top row frozen. NPOI throws if the sheet name already exists in the
         /// workbook.
         /// </summary>
-        public bool CreatISheet(string sheet_name, DataGridView dataGridView,bool Lock)
+        public bool CreateISheet(string sheet_name, DataGridView dataGridView,bool Lock)
         {
             ISheet sheet = workbook.CreateSheet(sheet_name);
             if (Lock)
