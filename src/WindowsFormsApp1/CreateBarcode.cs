@@ -300,7 +300,7 @@ namespace WindowsFormsApp1
             this.tB_BarCode_ID.ReadOnly = true;
 
             this.modifyFlag = modifyFg;
-            if (modifyFg == true)
+            if (modifyFg)
             {
                 // initial the Value.
                 this.tB_BarCode_ID.Text = barcodeData.ID.ToString();
