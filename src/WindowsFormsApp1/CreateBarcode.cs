@@ -79,7 +79,6 @@ namespace WindowsFormsApp1
         private void tB_Name_TextChanged(object sender, EventArgs e)
         {
             TextBox textbox = (TextBox)sender;
-            System.Text.Encoding unicode = System.Text.Encoding.UTF8;
             //This is a regular expression for matching 
             //the Chinese Character
             string str_regex = @"[\u4e00-\u9fa5]";
@@ -109,7 +108,6 @@ namespace WindowsFormsApp1
         private void tB_Mask_TextChanged(object sender, EventArgs e)
         {
             TextBox textbox = (TextBox)sender;
-            System.Text.Encoding unicode = System.Text.Encoding.UTF8;
             //This is a regular expression for matching 
             //the Chinese Character
             string str_regex = @"[\u4e00-\u9fa5]";
