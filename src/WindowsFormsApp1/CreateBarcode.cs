@@ -67,7 +67,7 @@ namespace WindowsFormsApp1
                 this.label_TipCreateBarcode.Font = new System.Drawing.Font(FontHelper.FontCollection.Families[0], 14, FontStyle.Regular);
             }
 
-            this.labeleAligning();
+            this.labelAligning();
             this.Invalidate();
 
         }
@@ -131,7 +131,7 @@ namespace WindowsFormsApp1
         /// Right-aligns each label to the right edge of label_ID and keeps its Y position. It must
         /// run after any font change, because it reads the labels' current widths.
         /// </summary>
-        private void labeleAligning()
+        private void labelAligning()
         {
             Point location = new Point();
 

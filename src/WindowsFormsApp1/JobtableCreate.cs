@@ -211,7 +211,7 @@ namespace WindowsFormsApp1
 
             // Languages other than Chinese and English switch the labels to the first family of
             // FontHelper.FontCollection at 10 pt, so that collection must hold at least one
-            // family. labeleAligning then uses the new label widths.
+            // family. labelAligning then uses the new label widths.
             if (Lanuage != "zh-CN" && Lanuage != "en-US")
             {
                 this.label_JobID.Font = new System.Drawing.Font(FontHelper.FontCollection.Families[0], 10.0F, System.Drawing.FontStyle.Regular);
@@ -235,7 +235,7 @@ namespace WindowsFormsApp1
             }
 
 
-            labeleAligning();
+            labelAligning();
 
             this.Invalidate();
         }
@@ -720,7 +720,7 @@ namespace WindowsFormsApp1
         /// label_JobID at X 40 and width 100, a label 70 wide moves to X 70. This must run after
         /// any font change that alters label widths.
         /// </summary>
-        private void labeleAligning()
+        private void labelAligning()
         {
             Point curP = default(Point);
 
@@ -1319,7 +1319,7 @@ namespace WindowsFormsApp1
                 updatePanelLocation();
             }
             #endregion
-            labeleAligning();
+            labelAligning();
             // The help buttons stay on the right edge of their fields, wherever the branch placed
             // them.
             Point curP1 = default(Point);
