@@ -20,9 +20,9 @@ namespace CyveTec
         {
             // The collection reads the font from this memory for as long as it lives, so the font
             // is copied to unmanaged memory that is never moved or freed.
-            IntPtr pFontDate = Marshal.AllocCoTaskMem(fontData.Length);
-            Marshal.Copy(fontData, 0, pFontDate, fontData.Length);
-            FontCollection.AddMemoryFont(pFontDate, fontData.Length);
+            IntPtr pFontData = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, pFontData, fontData.Length);
+            FontCollection.AddMemoryFont(pFontData, fontData.Length);
         }
         /// <summary>
         /// 通过路径安装字体
