@@ -426,7 +426,7 @@ namespace WindowsFormsApp1
                     cUpData.HMILock = this.rB_Hmilock_Yes.Checked;
                     // Visibility set in cB_ToolType_select decides what is saved; a hidden torque
                     // box saves 0.
-                    if (cB_Torquelevel.Visible == true)
+                    if (cB_Torquelevel.Visible)
                     {
                         // In the fixed list the index equals the level: H is 0 and "5" is 5.
                         cUpData.Torquelevel = this.cB_Torquelevel.SelectedIndex;
@@ -442,7 +442,7 @@ namespace WindowsFormsApp1
                 cUpData.CountStrategy = this.cB_Strategy.SelectedIndex + 2;
                 // The extra screws field is shown only for tool index 2 with lock after finish on;
                 // otherwise 0 is saved.
-                if (tB_ExtraScrews.Visible == true)
+                if (tB_ExtraScrews.Visible)
                 {
                     cUpData.ExtraScrews = Convert.ToInt32(this.tB_ExtraScrews.Text, 10);
                 }
@@ -457,7 +457,7 @@ namespace WindowsFormsApp1
                 cUpData.FavorteTorquelevel = GetFavorteTorquelevel();
                 // If a custom-target panel is shown with no main level chosen, the method stops
                 // without saving.
-                if (panel_C1.Visible == true)
+                if (panel_C1.Visible)
                 {
                     if (this.cbTorqueLevelCustomized_C1.SelectedIndex< 0 || this.cbTorqueLevelCustomized_C1.SelectedIndex>100)
                     {
@@ -467,7 +467,7 @@ namespace WindowsFormsApp1
                         return;
                     }
                 }
-                if (panel_C2.Visible == true)
+                if (panel_C2.Visible)
                 {
                     if (this.cbTorqueLevelCustomized_C2.SelectedIndex < 0 || this.cbTorqueLevelCustomized_C2.SelectedIndex > 100)
                     {
@@ -477,7 +477,7 @@ namespace WindowsFormsApp1
                         return;
                     }
                 }
-                if (panel_C3.Visible == true)
+                if (panel_C3.Visible)
                 {
                     if (this.cbTorqueLevelCustomized_C3.SelectedIndex < 0 || this.cbTorqueLevelCustomized_C3.SelectedIndex > 100)
                     {
@@ -1539,13 +1539,13 @@ namespace WindowsFormsApp1
             int n = 0;
             for (int i = 0; i < TorqueLevelCustomized.Count; i++)
             {
-                if (TorqueLevelCustomized[i] == true)
+                if (TorqueLevelCustomized[i])
                 {
                     n += 1;
                 }
             }
             // Example: with only "5" on, clicking "5" changes nothing.
-            if (n== 1 && TorqueLevelCustomized[index] == true)
+            if (n== 1 && TorqueLevelCustomized[index])
             {
                 return;
             }
@@ -1653,7 +1653,7 @@ namespace WindowsFormsApp1
             int temp = 0;
             for (int i = 0; i < TorqueLevelCustomized.Count; i++)
             {
-                if (TorqueLevelCustomized[i] == true)
+                if (TorqueLevelCustomized[i])
                 {
                     temp |= (1<<i);
                 }
@@ -1738,7 +1738,7 @@ namespace WindowsFormsApp1
 
             // Only levels switched on are restored, so UpdateFavorteTorquelevel must run before
             // this.
-            if (TorqueLevelCustomized[13] == true)
+            if (TorqueLevelCustomized[13])
             {
                 if (TargetValue_C3 % 4 < cbTorqueLevelCustomized_C1.Items.Count)
                 {
@@ -1762,7 +1762,7 @@ namespace WindowsFormsApp1
                 }
             }
 
-            if (TorqueLevelCustomized[14] == true)
+            if (TorqueLevelCustomized[14])
             {
                 if (TargetValue_C2 % 4 < cbTorqueLevelCustomized_C2.Items.Count)
                 {
@@ -1782,7 +1782,7 @@ namespace WindowsFormsApp1
                 }
             }
 
-            if (TorqueLevelCustomized[15] == true)
+            if (TorqueLevelCustomized[15])
             {
                 if (TargetValue_C1 % 4 < cbTorqueLevelCustomized_C3.Items.Count)
                 {
