@@ -1693,7 +1693,7 @@ namespace WindowsFormsApp1
 
             if (C1_Selected == false)
             {
-                TargetValue_C3 = 0; ;
+                TargetValue_C3 = 0;
             }
             else
             {
@@ -1702,7 +1702,7 @@ namespace WindowsFormsApp1
 
             if (C2_Selected == false)
             {
-                TargetValue_C2 = 0; ;
+                TargetValue_C2 = 0;
             }
             else
             {
@@ -1711,7 +1711,7 @@ namespace WindowsFormsApp1
 
             if (C3_Selected == false)
             {
-                TargetValue_C1 = 0; ;
+                TargetValue_C1 = 0;
             }
             else
             {
@@ -1811,7 +1811,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -1851,7 +1851,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             this.BeginInvoke(new Action(() =>
@@ -1865,7 +1865,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -1879,7 +1879,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             this.BeginInvoke(new Action(() =>
@@ -2014,7 +2014,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2027,7 +2027,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2038,7 +2038,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2049,7 +2049,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2060,7 +2060,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2071,7 +2071,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2083,7 +2083,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2094,7 +2094,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2105,7 +2105,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2116,7 +2116,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2127,7 +2127,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
@@ -2138,7 +2138,7 @@ namespace WindowsFormsApp1
         {
             if (this.cB_Torquelevel.SelectedItem != null)
             {
-                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString(); ;
+                this.Torquelevel = this.cB_Torquelevel.SelectedItem.ToString();
             }
             setbtnTorqueLevelCustomized(sender);
             timer.Stop();
