@@ -207,12 +207,12 @@ namespace WindowsFormsApp1
         public void updateLanguage()
         {
             // set font type to each language instead of resource file
-            String Lanuage = Settings.Default.DefaultLanguage;
+            String Language = Settings.Default.DefaultLanguage;
 
             // Languages other than Chinese and English switch the labels to the first family of
             // FontHelper.FontCollection at 10 pt, so that collection must hold at least one
             // family. labelAligning then uses the new label widths.
-            if (Lanuage != "zh-CN" && Lanuage != "en-US")
+            if (Language != "zh-CN" && Language != "en-US")
             {
                 this.label_JobID.Font = new System.Drawing.Font(FontHelper.FontCollection.Families[0], 10.0F, System.Drawing.FontStyle.Regular);
                 this.label_CreateJobName.Font = new System.Drawing.Font(FontHelper.FontCollection.Families[0], 10.0F, System.Drawing.FontStyle.Regular);
