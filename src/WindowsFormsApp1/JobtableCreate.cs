@@ -515,7 +515,7 @@ namespace WindowsFormsApp1
         /// type is set first because its change handler rebuilds the torque list that the torque
         /// selection below relies on.
         /// </summary>
-        public void initSetting(bool modifyFg, JobtableData jobtableeData)
+        public void initSetting(bool modifyFg, JobtableData jobtableData)
         {
             this.modifyFlag = modifyFg;
 
@@ -535,89 +535,89 @@ namespace WindowsFormsApp1
 
             if (modifyFg)
             {
-                this.tB_JobID.Text = jobtableeData.JobID.ToString();
-                this.tB_NotesName.Text = jobtableeData.JobName;
+                this.tB_JobID.Text = jobtableData.JobID.ToString();
+                this.tB_NotesName.Text = jobtableData.JobName;
 
                 // A stored tool model 0 is shown as the first entry, the same as model 1.
-                if (jobtableeData.ToolModel == 0)
+                if (jobtableData.ToolModel == 0)
                 {
                     this.cB_ToolType.SelectedIndex = 0;
                 }
                 else
                 {
-                    this.cB_ToolType.SelectedIndex = jobtableeData.ToolModel - 1;
+                    this.cB_ToolType.SelectedIndex = jobtableData.ToolModel - 1;
                 }
                 
-                this.tB_NumberOfScrews.Text = jobtableeData.NumberOfScrews.ToString();
-                this.tB_CycleDuration.Text = jobtableeData.CycleDuration.ToString();
+                this.tB_NumberOfScrews.Text = jobtableData.NumberOfScrews.ToString();
+                this.tB_CycleDuration.Text = jobtableData.CycleDuration.ToString();
 
-                if (jobtableeData.ToolModel == 7)
+                if (jobtableData.ToolModel == 7)
                 {
                     // Favourites go first, since UpdateTargetValue and initTorquelevel(true) both
                     // read the flags. The list is built next, then the entry is selected by its
                     // text.
-                    UpdateFavorteTorquelevel(jobtableeData.FavorteTorquelevel);
-                    UpdateTargetValue(jobtableeData.TargetValues);
+                    UpdateFavorteTorquelevel(jobtableData.FavorteTorquelevel);
+                    UpdateTargetValue(jobtableData.TargetValues);
                     initTorquelevel(true);
 
-                    if (jobtableeData.Torquelevel == 0)
+                    if (jobtableData.Torquelevel == 0)
                     {
                         this.cB_Torquelevel.SelectedItem = "H";
                     }
-                    else if (jobtableeData.Torquelevel == 13)
+                    else if (jobtableData.Torquelevel == 13)
                     {
                         this.cB_Torquelevel.SelectedItem = "C1";
                     }
-                    else if (jobtableeData.Torquelevel == 14)
+                    else if (jobtableData.Torquelevel == 14)
                     {
                         this.cB_Torquelevel.SelectedItem = "C2";
                     }
-                    else if (jobtableeData.Torquelevel == 15)
+                    else if (jobtableData.Torquelevel == 15)
                     {
                         this.cB_Torquelevel.SelectedItem = "C3";
                     }
                     else
                     {
-                        this.cB_Torquelevel.SelectedItem = jobtableeData.Torquelevel.ToString();
+                        this.cB_Torquelevel.SelectedItem = jobtableData.Torquelevel.ToString();
 
                     }
                 }
                 else
                 {
                     // The fixed list has ten entries, so only levels 0–9 can be selected here.
-                    this.cB_Torquelevel.SelectedIndex= jobtableeData.Torquelevel;
+                    this.cB_Torquelevel.SelectedIndex= jobtableData.Torquelevel;
                 }
 
-                this.tB_ExtraScrews.Text = jobtableeData.ExtraScrews.ToString();
+                this.tB_ExtraScrews.Text = jobtableData.ExtraScrews.ToString();
 
-                this.rB_lockAftFns_Yes.Checked = jobtableeData.Lockafterfinsh;
+                this.rB_lockAftFns_Yes.Checked = jobtableData.Lockafterfinsh;
 
-                this.cB_operatonMode.SelectedIndex = jobtableeData.OperationMode;
+                this.cB_operatonMode.SelectedIndex = jobtableData.OperationMode;
 
-                this.rB_Hmilock_Yes.Checked = jobtableeData.HMILock;
+                this.rB_Hmilock_Yes.Checked = jobtableData.HMILock;
                 // Setting a Yes button to false does not check its No partner, so both buttons are
                 // set explicitly.
-                this.rB_lockAftFns_No.Checked = !jobtableeData.Lockafterfinsh;
-                this.rB_Hmilock_No.Checked = !jobtableeData.HMILock;
+                this.rB_lockAftFns_No.Checked = !jobtableData.Lockafterfinsh;
+                this.rB_Hmilock_No.Checked = !jobtableData.HMILock;
 
                 // Strategies of 2 or lower show as the first entry.
-                if (jobtableeData.CountStrategy <= 2)
+                if (jobtableData.CountStrategy <= 2)
                 {
                     this.cB_Strategy.SelectedIndex = 0;
                 }
                 else
                 {
-                    this.cB_Strategy.SelectedIndex = jobtableeData.CountStrategy - 2;
+                    this.cB_Strategy.SelectedIndex = jobtableData.CountStrategy - 2;
                 }
 
-                this.tB_ExtraScrews.Text = jobtableeData.ExtraScrews.ToString();
+                this.tB_ExtraScrews.Text = jobtableData.ExtraScrews.ToString();
 
-                this.cb_jointMode.SelectedIndex = jobtableeData.JointMode;
+                this.cb_jointMode.SelectedIndex = jobtableData.JointMode;
 
-                this.rB_Buzzer_Yes.Checked = jobtableeData.Buzzer;
-                this.rB_PowerGuard_Yes.Checked = jobtableeData.PowerGuard;
+                this.rB_Buzzer_Yes.Checked = jobtableData.Buzzer;
+                this.rB_PowerGuard_Yes.Checked = jobtableData.PowerGuard;
                 
-                this.rB_KickbackControl_Yes.Checked = jobtableeData.KickbackControl;
+                this.rB_KickbackControl_Yes.Checked = jobtableData.KickbackControl;
                 this.rB_KickbackControl_No.Checked = !this.rB_KickbackControl_Yes.Checked;
 
                 this.buttonCreateJobTable.Text = ApplyResource(this.GetType(), "labelModify");
