@@ -461,9 +461,9 @@ namespace WindowsFormsApp1
                 {
                     if (this.cbTorqueLevelCustomized_C1.SelectedIndex< 0 || this.cbTorqueLevelCustomized_C1.SelectedIndex>100)
                     {
-                        myMessegeBox missege = new myMessegeBox();
-                        missege.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
-                        missege.ShowDialog();
+                        myMessegeBox messageBox = new myMessegeBox();
+                        messageBox.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
+                        messageBox.ShowDialog();
                         return;
                     }
                 }
@@ -471,9 +471,9 @@ namespace WindowsFormsApp1
                 {
                     if (this.cbTorqueLevelCustomized_C2.SelectedIndex < 0 || this.cbTorqueLevelCustomized_C2.SelectedIndex > 100)
                     {
-                        myMessegeBox missege = new myMessegeBox();
-                        missege.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
-                        missege.ShowDialog();
+                        myMessegeBox messageBox = new myMessegeBox();
+                        messageBox.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
+                        messageBox.ShowDialog();
                         return;
                     }
                 }
@@ -481,9 +481,9 @@ namespace WindowsFormsApp1
                 {
                     if (this.cbTorqueLevelCustomized_C3.SelectedIndex < 0 || this.cbTorqueLevelCustomized_C3.SelectedIndex > 100)
                     {
-                        myMessegeBox missege = new myMessegeBox();
-                        missege.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
-                        missege.ShowDialog();
+                        myMessegeBox messageBox = new myMessegeBox();
+                        messageBox.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
+                        messageBox.ShowDialog();
                         return;
                     }
                 }
@@ -498,9 +498,9 @@ namespace WindowsFormsApp1
             }
             catch (System.Exception)
             {
-                myMessegeBox missege = new myMessegeBox();
-                missege.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
-                missege.ShowDialog();
+                myMessegeBox messageBox = new myMessegeBox();
+                messageBox.initsetting(ApplyResource(this.GetType(), "labelfilljob"), true, true, 400, 150);
+                messageBox.ShowDialog();
             }
             
         }
@@ -1383,36 +1383,36 @@ namespace WindowsFormsApp1
         /// </summary>
         private void btnTip_Click(object sender, EventArgs e)
         {
-            myMessegeBox messegebox = new myMessegeBox();
+            myMessegeBox messageBox = new myMessegeBox();
             switch (Settings.Default.DefaultLanguage) /*当前语言*/
             {
                 case "en-US":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
                     break;
                 case "zh-CN":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 220);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 220);
                     break;
                 case "de-DE":
                 case "es-ES":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 520, 260);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 520, 260);
                     break;
                 case "fr-FR":
                 case "pt-PT":
                 case "it-IT":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
                     break;
                 case "th-TH":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 200);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 200);
                     break;
                 case "id-ID":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
                     break;
                 case "vi-VI":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "OperationModeTip"), true, true, 500, 240);
                     break;
 
             }
-            messegebox.ShowDialog();
+            messageBox.ShowDialog();
         }
 
         /// <summary>
@@ -1420,33 +1420,33 @@ namespace WindowsFormsApp1
         /// </summary>
         private void btnExtraNumber_Click(object sender, EventArgs e)
         {
-            myMessegeBox messegebox = new myMessegeBox();
+            myMessegeBox messageBox = new myMessegeBox();
             switch (Settings.Default.DefaultLanguage) /*当前语言*/
             {
                 case "zh-CN":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 240);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 240);
                     break;
                 case "de-DE":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 320);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 320);
                     break;
                 case "en-US":
                 case "fr-FR":
                 case "es-ES":
                 case "pt-PT":
                 case "it-IT":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
                     break;
                 case "th-TH":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 200);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 200);
                     break;
                 case "id-ID":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
                     break;
                 case "vi-VI":
-                    messegebox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
+                    messageBox.initsetting(ApplyResource(this.GetType(), "labelExtranumber"), true, true, 500, 280);
                     break;
             }
-            messegebox.ShowDialog();
+            messageBox.ShowDialog();
         }
         private void btnTipTorqueLevel_Click(object sender, EventArgs e)
         {
