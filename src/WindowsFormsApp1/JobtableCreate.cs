@@ -1693,11 +1693,11 @@ namespace WindowsFormsApp1
 
             if (C1_Selected == false)
             {
-                TargetValue_C3 = 0;
+                TargetValue_C1 = 0;
             }
             else
             {
-                TargetValue_C3 = cbTorqueLevelCustomized_C1.SelectedIndex * 4 + cbTorqueLevelCustomized_C1_sub.SelectedIndex;
+                TargetValue_C1 = cbTorqueLevelCustomized_C1.SelectedIndex * 4 + cbTorqueLevelCustomized_C1_sub.SelectedIndex;
             }
 
             if (C2_Selected == false)
@@ -1711,11 +1711,11 @@ namespace WindowsFormsApp1
 
             if (C3_Selected == false)
             {
-                TargetValue_C1 = 0;
+                TargetValue_C3 = 0;
             }
             else
             {
-                TargetValue_C1 = cbTorqueLevelCustomized_C3.SelectedIndex * 4 + cbTorqueLevelCustomized_C3_sub.SelectedIndex;
+                TargetValue_C3 = cbTorqueLevelCustomized_C3.SelectedIndex * 4 + cbTorqueLevelCustomized_C3_sub.SelectedIndex;
             }
 
             // The three targets pack into one decimal number: C1 in the ten-thousands, C2 in the
@@ -1723,38 +1723,38 @@ namespace WindowsFormsApp1
             // 4 = 44, so two digits always hold it. Example: C1 at "3.1" gives 2 * 4 + 1 = 9, and
             // C2 at "1.3" gives 0 * 4 + 3 = 3. With C3 off, the result is 9 * 10000 + 3 * 100 + 0
             // = 90300.
-            return  TargetValue_C3*100*100 + TargetValue_C2 * 100 + TargetValue_C1;
+            return  TargetValue_C1*100*100 + TargetValue_C2 * 100 + TargetValue_C3;
         }
 
         private void UpdateTargetValue(int TargetValue)
         {
-            // This is the inverse of GetTargetValue. TargetValue_C1 holds the units part, which
-            // restores C3, and TargetValue_C3 holds the ten-thousands part, which restores C1.
+            // This is the inverse of GetTargetValue. TargetValue_C3 holds the units part, which
+            // restores C3, and TargetValue_C1 holds the ten-thousands part, which restores C1.
             // Example: 90300 gives units 0, hundreds 3 and ten-thousands 9. The 9 sets C1 to main
             // index 2 and sub index 1.
-            int TargetValue_C1 = TargetValue % 100;
+            int TargetValue_C3 = TargetValue % 100;
             int TargetValue_C2 = (TargetValue/ 100) % 100;
-            int TargetValue_C3 = (TargetValue / 10000) % 100;
+            int TargetValue_C1 = (TargetValue / 10000) % 100;
 
             // Only levels switched on are restored, so UpdateFavorteTorquelevel must run before
             // this.
             if (TorqueLevelCustomized[13])
             {
-                if (TargetValue_C3 % 4 < cbTorqueLevelCustomized_C1.Items.Count)
+                if (TargetValue_C1 % 4 < cbTorqueLevelCustomized_C1.Items.Count)
                 {
                     // The main index is set before the sub index. Its SelectedIndexChanged refills
                     // the sub list and selects the first step, which would overwrite a sub index
                     // set earlier.
-                    cbTorqueLevelCustomized_C1.SelectedIndex = TargetValue_C3 / 4;
+                    cbTorqueLevelCustomized_C1.SelectedIndex = TargetValue_C1 / 4;
                 }
                 else
                 {
                     cbTorqueLevelCustomized_C1.SelectedIndex = 0;
                 }
 
-                if (TargetValue_C3 % 4 < cbTorqueLevelCustomized_C1_sub.Items.Count)
+                if (TargetValue_C1 % 4 < cbTorqueLevelCustomized_C1_sub.Items.Count)
                 {
-                    cbTorqueLevelCustomized_C1_sub.SelectedIndex = TargetValue_C3 % 4;
+                    cbTorqueLevelCustomized_C1_sub.SelectedIndex = TargetValue_C1 % 4;
                 }
                 else
                 {
@@ -1784,17 +1784,17 @@ namespace WindowsFormsApp1
 
             if (TorqueLevelCustomized[15])
             {
-                if (TargetValue_C1 % 4 < cbTorqueLevelCustomized_C3.Items.Count)
+                if (TargetValue_C3 % 4 < cbTorqueLevelCustomized_C3.Items.Count)
                 {
-                    cbTorqueLevelCustomized_C3.SelectedIndex = TargetValue_C1 / 4;
+                    cbTorqueLevelCustomized_C3.SelectedIndex = TargetValue_C3 / 4;
                 }
                 else
                 {
                     cbTorqueLevelCustomized_C3.SelectedIndex = 0;
                 }
-                if (TargetValue_C3 % 4 < cbTorqueLevelCustomized_C3_sub.Items.Count)
+                if (TargetValue_C1 % 4 < cbTorqueLevelCustomized_C3_sub.Items.Count)
                 {
-                    cbTorqueLevelCustomized_C3_sub.SelectedIndex = TargetValue_C1 % 4;
+                    cbTorqueLevelCustomized_C3_sub.SelectedIndex = TargetValue_C3 % 4;
                 }
                 else
                 {
