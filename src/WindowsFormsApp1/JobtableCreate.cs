@@ -1650,19 +1650,19 @@ namespace WindowsFormsApp1
         /// </summary>
         private int GetFavorteTorquelevel()
         {
-            int temp = 0;
+            int mask = 0;
             for (int i = 0; i < TorqueLevelCustomized.Count; i++)
             {
                 if (TorqueLevelCustomized[i])
                 {
-                    temp |= (1<<i);
+                    mask |= (1<<i);
                 }
                 else
                 {
-                    temp &= ~(1<<i);
+                    mask &= ~(1<<i);
                 }
             }
-            return temp;
+            return mask;
         }
 
         /// <summary>
