@@ -124,7 +124,7 @@ namespace WindowsFormsApp1
             this.cB_operatonMode.SelectedIndex = 0;
             this.cb_jointMode.SelectedIndex = 0;
 
-            listBtn = new Button[16];
+            listBtn = new Button[TorqueLevelCustomized.Count];
             listBtn[0] = btnTorqueLevelCustomized_H;
             listBtn[1] = btnTorqueLevelCustomized_1;
             listBtn[2] = btnTorqueLevelCustomized_2;
