@@ -855,7 +855,7 @@ namespace WindowsFormsApp1
             curP.Y = this.cB_Torquelevel.Location.Y + 2;
             this.label_Torquelevel.Location = curP;
 
-            //operationMode
+            //KickbackControl
             curP.X = this.cB_operatonMode.Location.X;
             curP.Y = this.cB_Torquelevel.Location.Y + this.cB_Torquelevel.Size.Height + 10;
             this.panel_KickbackControl.Location = curP;
