@@ -128,7 +128,7 @@ namespace WindowsFormsApp1
             SetColumnHeadersHeight(Settings.Default.DefaultLanguage);
             tabContorlSelectChanged(this, EventArgs.Empty);
 
-            // The clock shows the PC's time in the form write_tiume_config sends.
+            // The clock shows the PC's time in the form write_time_config sends.
             EventHandler showTime = (s, a) => btnTime.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             showTime(this, EventArgs.Empty);
             clockTimer.Interval = 1000;

@@ -106,7 +106,7 @@ namespace WindowsFormsApp1
 //=======================================================
         #region
         
-        public bool write_tiume_config()
+        public bool write_time_config()
         {
             try
             {
@@ -167,7 +167,7 @@ namespace WindowsFormsApp1
         private void btnTime_Click(object sender, EventArgs e)
         {
             tipsForms.BringToFront();
-            if (write_tiume_config() == true)
+            if (write_time_config() == true)
             {
                 tipsForms.Show();
                 tipsForms.setTip(ApplyResource(GetType(), "labelTimeOK"), true);
