@@ -314,7 +314,7 @@ namespace WindowsFormsApp1
         {
             // The serial is read first. If it fails, the pairing ID is not read, because &&
             // short-circuits. The change flag resets only when both reads succeed.
-            if (read_SerialNuber_config() && read_PTID_config())
+            if (read_SerialNumber_config() && read_PTID_config())
             {
                 ToolsetingChangeFlg = 0;
                 return true;
@@ -325,7 +325,7 @@ namespace WindowsFormsApp1
             }
         }
 
-        public bool read_SerialNuber_config()
+        public bool read_SerialNumber_config()
         {           
             Tuple<bool, byte[]> ret = WindowsFormsApplication1.Protocol.GetModbus(0x0A, 0x1091, 5);
 
