@@ -120,20 +120,20 @@ namespace WindowsFormsApp1
                     Byte[] txBuf = new Byte[14];
                     // Year goes out little-endian over two bytes: 2025 (0x07E9) is sent as 0xE9,
                     // 0x07.
-                    txBuf[0] = (byte)((Int16)timeDateTime.Year & 0xFF);
-                    txBuf[1] = (byte)((Int16)timeDateTime.Year >> 8);
+                    txBuf[0] = (byte)(timeDateTime.Year & 0xFF);
+                    txBuf[1] = (byte)(timeDateTime.Year >> 8);
                     txBuf[2] = (byte)timeDateTime.Month;
                     // Each field sits in a 16-bit register, low byte first. For values below 256
                     // the high byte is always zero.
-                    txBuf[3] = (byte)0;
+                    txBuf[3] = 0;
                     txBuf[4] = (byte)timeDateTime.Day;
-                    txBuf[5] = (byte)0;
+                    txBuf[5] = 0;
                     txBuf[6] = (byte)timeDateTime.Hour;
-                    txBuf[7] = (byte)0;
+                    txBuf[7] = 0;
                     txBuf[8] = (byte)timeDateTime.Minute;
-                    txBuf[9] = (byte)0;
+                    txBuf[9] = 0;
                     txBuf[10] = (byte)timeDateTime.Second;
-                    txBuf[11] = (byte)0;
+                    txBuf[11] = 0;
                     // DayOfWeek counts Sunday as 0. The controller gets Monday..Saturday as 1..6
                     // and Sunday as 7, so the week runs 1..7.
                     week = (byte)timeDateTime.DayOfWeek;
@@ -141,14 +141,10 @@ namespace WindowsFormsApp1
                     {
                         week = 7;
                     }
-                    txBuf[12] = (byte)week;
-                    txBuf[13] = (byte)0;
-                    // Ten bytes go to start address 0x1025. Fourteen bytes fill seven registers.
-                    if (WindowsFormsApplication1.Protocol.SetModbus(10, 0x1025, txBuf) == true)
-                    {
-                        return true;
-                    }
-                    else { return false; }
+                    txBuf[12] = week;
+                    txBuf[13] = 0;
+                    // Fourteen bytes go to device 10 at start address 0x1025 and fill seven registers.
+                    return WindowsFormsApplication1.Protocol.SetModbus(10, 0x1025, txBuf);
                 }
                 else
                 {
@@ -167,7 +163,7 @@ namespace WindowsFormsApp1
         private void btnTime_Click(object sender, EventArgs e)
         {
             tipsForms.BringToFront();
-            if (write_time_config() == true)
+            if (write_time_config())
             {
                 tipsForms.Show();
                 tipsForms.setTip(ApplyResource(GetType(), "labelTimeOK"), true);
