@@ -210,7 +210,7 @@ namespace WindowsFormsApp1
         #region
         void initParingContrl()
         {
-            label_ModelName.Location = new Point(label_ModelName.Location.X + label_ModelName.Size.Width - label_ModelName.Size.Width + 7, label_ModelName.Location.Y);
+            label_ModelName.Location = new Point(label_ModelName.Location.X + 7, label_ModelName.Location.Y);
             // ListToolModel indexes follow the tab order, so TooltypeIndex selects both the name
             // and the tab page.
             ListToolModel[0] = tabPageToolModel0.Text;
