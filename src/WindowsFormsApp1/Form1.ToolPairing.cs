@@ -331,7 +331,7 @@ namespace WindowsFormsApp1
                 {
                     try
                     {
-                        byte[] SNbyte = ret.Item2.Skip(0).Take(10).ToArray();
+                        byte[] SNbyte = ret.Item2.Take(10).ToArray();
                         tb_Serial.Text = Encoding.UTF8.GetString(SNbyte);
                         Toolserialnumber.Text = tb_Serial.Text;
                     }
@@ -359,7 +359,7 @@ namespace WindowsFormsApp1
                 {
                     try
                     {
-                        byte[] SNbyte = ret.Item2.Skip(0).Take(10).ToArray();
+                        byte[] SNbyte = ret.Item2.Take(10).ToArray();
                         // The pairing ID is shown as uppercase hex, two characters per byte, so 10
                         // bytes become the 20 characters that write_ToolParingConfig requires.
                         tb_pdid.Text = string.Concat(SNbyte.Select(x => string.Format("{0:X2}", x)));
@@ -390,7 +390,7 @@ namespace WindowsFormsApp1
                     {
                         // The UUID is 8 registers. Its 16 bytes are shown as 32 hex characters in
                         // the serial box.
-                        byte[] SNbyte = ret.Item2.Skip(0).Take(16).ToArray();
+                        byte[] SNbyte = ret.Item2.Take(16).ToArray();
                         tb_Serial.Text = string.Concat(SNbyte.Select(x => string.Format("{0:X2}", x)));
                     }
                     catch
@@ -416,7 +416,7 @@ namespace WindowsFormsApp1
                 {
                     try
                     {
-                        byte[] SNbyte = ret.Item2.Skip(0).Take(16).ToArray();
+                        byte[] SNbyte = ret.Item2.Take(16).ToArray();
                         string ModeString = Encoding.UTF8.GetString(SNbyte);
                         // The first 10 characters of the reported model string pick the tool
                         // index. An unknown or short string falls back to index 0.
