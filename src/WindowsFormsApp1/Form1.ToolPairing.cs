@@ -359,10 +359,10 @@ namespace WindowsFormsApp1
                 {
                     try
                     {
-                        byte[] SNbyte = ret.Item2.Take(10).ToArray();
+                        byte[] PTIDbyte = ret.Item2.Take(10).ToArray();
                         // The pairing ID is shown as uppercase hex, two characters per byte, so 10
                         // bytes become the 20 characters that write_ToolParingConfig requires.
-                        tb_pdid.Text = string.Concat(SNbyte.Select(x => string.Format("{0:X2}", x)));
+                        tb_pdid.Text = string.Concat(PTIDbyte.Select(x => string.Format("{0:X2}", x)));
                         tb_pdid.ForeColor = Color.Black;
                     }
                     catch
@@ -390,8 +390,8 @@ namespace WindowsFormsApp1
                     {
                         // The UUID is 8 registers. Its 16 bytes are shown as 32 hex characters in
                         // the serial box.
-                        byte[] SNbyte = ret.Item2.Take(16).ToArray();
-                        tb_Serial.Text = string.Concat(SNbyte.Select(x => string.Format("{0:X2}", x)));
+                        byte[] UUIDbyte = ret.Item2.Take(16).ToArray();
+                        tb_Serial.Text = string.Concat(UUIDbyte.Select(x => string.Format("{0:X2}", x)));
                     }
                     catch
                     {
@@ -416,11 +416,11 @@ namespace WindowsFormsApp1
                 {
                     try
                     {
-                        byte[] SNbyte = ret.Item2.Take(16).ToArray();
-                        string ModeString = Encoding.UTF8.GetString(SNbyte);
+                        byte[] Modelbyte = ret.Item2.Take(16).ToArray();
+                        string ModelString = Encoding.UTF8.GetString(Modelbyte);
                         // The first 10 characters of the reported model string pick the tool
                         // index. An unknown or short string falls back to index 0.
-                        TooltypeIndex = GetcbTooltype(ModeString);
+                        TooltypeIndex = GetcbTooltype(ModelString);
                         tb_ModelName.Text = ListToolModel[TooltypeIndex];
                         tabControl2.SelectedIndex = TooltypeIndex;
                         ToolName.Text = tb_ModelName.Text;
