@@ -826,21 +826,21 @@ namespace WindowsFormsApp1
 
              // TargetValue packs three two-digit fields in decimal: the top one is C1, the middle
              // C2 and the bottom C3. Each is shown only when bit 13, 14 or 15 is set.
-             int c1int = TargetValue % 100;
+             int c3int = TargetValue % 100;
              int c2int = (TargetValue / 100) % 100;
-             int c3int = (TargetValue / 10000) % 100;
+             int c1int = (TargetValue / 10000) % 100;
 
              if (((FavorteTorquelevel >> 13) & 1) > 0)
              {
                 // A field counts quarter steps from level 1. For example 9 gives 9/4+1 = 3 with
                 // remainder 1, shown as "3.1". 8 gives "3".
-                if (c3int % 4 == 0)
+                if (c1int % 4 == 0)
                  {
-                    c1str = ((c3int / 4) + 1).ToString();
+                    c1str = ((c1int / 4) + 1).ToString();
                  }
                 else
                  {
-                    c1str = ((c3int / 4) + 1).ToString() + "." + (c3int % 4).ToString();
+                    c1str = ((c1int / 4) + 1).ToString() + "." + (c1int % 4).ToString();
                  }                        
              }
              else
@@ -867,13 +867,13 @@ namespace WindowsFormsApp1
 
              if (((FavorteTorquelevel >> 15) & 1) > 0)
              {
-                if (c1int % 4 == 0)
+                if (c3int % 4 == 0)
                  {
-                     c3str = ((c1int / 4) + 1).ToString();
+                     c3str = ((c3int / 4) + 1).ToString();
                  }
                  else
                  {
-                     c3str = ((c1int / 4) + 1).ToString() + "." + (c1int % 4).ToString();
+                     c3str = ((c3int / 4) + 1).ToString() + "." + (c3int % 4).ToString();
                  }
              }
              else
