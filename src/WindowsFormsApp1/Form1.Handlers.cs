@@ -93,7 +93,7 @@ namespace WindowsFormsApp1
         public Form1()
         {
             InitializeComponent();
-            initParingContrl();
+            initPairingControl();
             // The connection window hides itself once connected. On Windows hiding a modal window
             // ends its ShowDialog; Mono keeps the loop running, so end it here.
             formSeria.VisibleChanged += (s, e) =>

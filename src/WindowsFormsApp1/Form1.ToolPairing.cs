@@ -208,7 +208,7 @@ namespace WindowsFormsApp1
         #endregion
         //==============================================================
         #region
-        void initParingContrl()
+        void initPairingControl()
         {
             label_ModelName.Location = new Point(label_ModelName.Location.X + 7, label_ModelName.Location.Y);
             // ListToolModel indexes follow the tab order, so TooltypeIndex selects both the name
