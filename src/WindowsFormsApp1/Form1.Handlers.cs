@@ -249,7 +249,7 @@ namespace WindowsFormsApp1
         {
             if (!PortOpenForTip())
                 return;
-            bool success = read_ReaderPtid_config() & read_BareToolNumber_config() & read_ToolParingconfig();
+            bool success = read_ReaderPtid_config() & read_BareToolNumber_config() & read_ToolPairingconfig();
             PcbaJobtable = read_Jobtable_fromPCBA(0x1000);
             success = success && PcbaJobtable != null && read_jobNumber_barCodeNumber_config() && read_jobtable_barCodetable_config();
             UpdateLanguageUI();

@@ -306,7 +306,7 @@ namespace WindowsFormsApp1
             return index;
         }
         #region Tooling detaile
-        public bool read_ToolParingconfig()
+        public bool read_ToolPairingconfig()
         {
             // The serial is read first. If it fails, the pairing ID is not read, because &&
             // short-circuits. The change flag resets only when both reads succeed.
@@ -729,7 +729,7 @@ namespace WindowsFormsApp1
             // Only the last pair decides the success tip.
             read_ReaderPtid_config();
             read_BareToolNumber_config();
-            if (read_ToolParingconfig())
+            if (read_ToolPairingconfig())
             {
                 tipsForms.setTip(ApplyResource(GetType(), "labelReadInfmation"), true);
             }
