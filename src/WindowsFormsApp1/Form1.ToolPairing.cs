@@ -361,7 +361,7 @@ namespace WindowsFormsApp1
                     {
                         byte[] PTIDbyte = ret.Item2.Take(10).ToArray();
                         // The pairing ID is shown as uppercase hex, two characters per byte, so 10
-                        // bytes become the 20 characters that write_ToolParingConfig requires.
+                        // bytes become the 20 characters that write_ToolPairingConfig requires.
                         tb_pdid.Text = string.Concat(PTIDbyte.Select(x => string.Format("{0:X2}", x)));
                         tb_pdid.ForeColor = Color.Black;
                     }
@@ -636,7 +636,7 @@ namespace WindowsFormsApp1
             return 0;
         }
 
-        public int write_ToolParingConfig()
+        public int write_ToolPairingConfig()
         {
             // The pairing ID must be exactly 20 hex characters, which is 10 bytes. For example
             // "0A1B..." gives 0x0A, 0x1B, and so on. A non-hex pair throws and returns 2.
