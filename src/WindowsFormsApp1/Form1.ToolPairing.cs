@@ -647,20 +647,20 @@ namespace WindowsFormsApp1
 
             try
             {                             
-                             var t =
+                             var ptidBytes =
                     Enumerable.Range(0, tb_pdid.Text.Length / 2)
                               .Select(x => {
                                   return Byte.Parse(tb_pdid.Text.Substring(x * 2, 2), NumberStyles.HexNumber);
                               }).ToArray();
                              // 确保新byte数组足够大以包含额外的uint8_t
-                             byte[] newByteArray = new byte[t.Length + 2];
+                             byte[] newByteArray = new byte[ptidBytes.Length + 2];
                              // 将原始byte数组复制到新的byte数组中
-                             Array.Copy(t, newByteArray, t.Length);
+                             Array.Copy(ptidBytes, newByteArray, ptidBytes.Length);
                              // 添加额外的uint8_t值到新的byte数组的末尾
                              newByteArray[newByteArray.Length - 1] = (byte)(TooltypeIndex + 1);
 
                 // Only the 10 parsed bytes are sent to 0x1050.
-                if (WindowsFormsApplication1.Protocol.SetModbus(0x0A, 0x1050, t))
+                if (WindowsFormsApplication1.Protocol.SetModbus(0x0A, 0x1050, ptidBytes))
                 {
                     ToolsetingChangeFlg = 2;
                 }
