@@ -823,12 +823,12 @@ namespace WindowsFormsApp1
 
             newTest[16] = (byte)((wjobtableData.CycleDuration & 0xFF));
             newTest[17] = (byte)((wjobtableData.CycleDuration >> 8) & 0xFF);
-            newTest[18] = (byte)((wjobtableData.Lockafterfinsh == true) ? (1) : (0));
+            newTest[18] = (byte)((wjobtableData.Lockafterfinsh) ? (1) : (0));
             newTest[19] = (0);
 
             newTest[20] = (byte)((wjobtableData.Torquelevel & 0xFF));
             newTest[21] = (byte)((wjobtableData.Torquelevel >> 8) & 0xFF);
-            newTest[22] = (byte)((wjobtableData.HMILock == true) ? (1) : (0));
+            newTest[22] = (byte)((wjobtableData.HMILock) ? (1) : (0));
             newTest[23] = (0);
 
             newTest[24] = (byte)((wjobtableData.OperationMode & 0xFF));
@@ -847,10 +847,10 @@ namespace WindowsFormsApp1
             newTest[32] = (byte)((wjobtableData.JointMode));
             newTest[33] = (0);
 
-            newTest[34] = (byte)((wjobtableData.Buzzer == true) ? (1) : (0));
+            newTest[34] = (byte)((wjobtableData.Buzzer) ? (1) : (0));
             newTest[35] = (0);
 
-            newTest[36] = (byte)((wjobtableData.PowerGuard == true) ? (1) : (0));
+            newTest[36] = (byte)((wjobtableData.PowerGuard) ? (1) : (0));
             newTest[37] = (0);
 
             newTest[38] = (byte)((wjobtableData.FavorteTorquelevel & 0xFF));
@@ -863,7 +863,7 @@ namespace WindowsFormsApp1
             newTest[44] = (byte)((wjobtableData.TargetValues >> 16) & 0xFF);
             newTest[45] = (byte)((wjobtableData.TargetValues >> 24) & 0xFF);
 
-            newTest[46] = (byte)((wjobtableData.KickbackControl == true) ? (1) : (0));
+            newTest[46] = (byte)((wjobtableData.KickbackControl) ? (1) : (0));
             newTest[47] = (0);
 
             if (Protocol.SetModbus(0x000a, Addr, newTest))
