@@ -866,14 +866,7 @@ namespace WindowsFormsApp1
             newTest[46] = (byte)((wjobtableData.KickbackControl) ? (1) : (0));
             newTest[47] = (0);
 
-            if (Protocol.SetModbus(0x000a, Addr, newTest))
-            {
-                return (true);
-            }
-            else
-            {
-                return (false);
-            }
+            return Protocol.SetModbus(0x000a, Addr, newTest);
         }
         public bool write_static_select_config(byte static_or_Dynamic)
         {
@@ -882,14 +875,7 @@ namespace WindowsFormsApp1
             // 0 selects dynamic and 1 static, as written by Write_jobSource.
             newTest[0] = static_or_Dynamic;
             newTest[1] = (0);
-            if (Protocol.SetModbus(0x000a, 0x1023, newTest))
-            {
-                return (true);
-            }
-            else
-            {
-                return (false);
-            }
+            return Protocol.SetModbus(0x000a, 0x1023, newTest);
         }
         public bool write_barcode_config(BarcodeData wbarcodeTable, int Addr)
         {
@@ -953,14 +939,7 @@ namespace WindowsFormsApp1
                         newTest[46 + i] = 0;
                     }
                 }
-                if (Protocol.SetModbus(0x000a, Addr, newTest))
-                {
-                    return (true);
-                }
-                else
-                {
-                    return (false);
-                }
+                return Protocol.SetModbus(0x000a, Addr, newTest);
             }
             catch
             {
@@ -1029,14 +1008,7 @@ namespace WindowsFormsApp1
             newTest[2] = (byte)((ListBarCodeData.Count));
             newTest[3] = (0);
 
-            if (Protocol.SetModbus(0x000a, 0x110C, newTest))
-            {
-                return (true);
-            }
-            else
-            {
-                return (false);
-            }
+            return Protocol.SetModbus(0x000a, 0x110C, newTest);
         }
         public bool Write_jobSource()
         {
