@@ -22,7 +22,7 @@ namespace WindowsFormsApp1
                 byte[] Text = new byte[2 * 11 * 4];
 
                 //judge wife ip
-                if ((!IsValidIP(tB_StaticIP.Text)) && (tB_StaticIP.Enabled == true))
+                if ((!IsValidIP(tB_StaticIP.Text)) && (tB_StaticIP.Enabled))
                 {
                     // A field is checked only while its text box is enabled; a disabled field is
                     // sent as zeros instead.
@@ -30,19 +30,19 @@ namespace WindowsFormsApp1
                 }
 
                 //judge ip
-                if ((!IsValidIP(tB_IP.Text)) && (tB_IP.Enabled == true))
+                if ((!IsValidIP(tB_IP.Text)) && (tB_IP.Enabled))
                 {
                     return false;
                 }
 
                 //judge wife gateway
-                if ((!IsValidIP(tB_GatewayIP.Text)) && (tB_GatewayIP.Enabled == true))
+                if ((!IsValidIP(tB_GatewayIP.Text)) && (tB_GatewayIP.Enabled))
                 {
                     return false;
                 }
 
                 //judge wife net mask
-                if ((!IsValidIP(tB_NetMask.Text)) && (tB_NetMask.Enabled == true))
+                if ((!IsValidIP(tB_NetMask.Text)) && (tB_NetMask.Enabled))
                 {
                     return false;
                 }
@@ -55,7 +55,7 @@ namespace WindowsFormsApp1
                 // Left empty when the box is disabled, so the copy loop below fills the four bytes
                 // with zeros.
                 byte[] SerVerIp = new byte[0];
-                if (tB_IP.Enabled == true)
+                if (tB_IP.Enabled)
                 {
                     //ip
                     SerVerIp = IPAddress.Parse(tB_IP.Text).GetAddressBytes();
@@ -64,25 +64,25 @@ namespace WindowsFormsApp1
                 // int.Parse throws on non-numeric text; the catch below turns that into a false
                 // return. The port is not range-checked, so any int value is packed.
                 int Port = 0;
-                if (tB_Port.Enabled == true)
+                if (tB_Port.Enabled)
                 {
                     Port = int.Parse(tB_Port.Text);//port
                 }
 
                 byte[] StaticIp = new byte[0];
-                if (tB_StaticIP.Enabled == true)
+                if (tB_StaticIP.Enabled)
                 {
                     StaticIp = IPAddress.Parse(tB_StaticIP.Text).GetAddressBytes();//wife ip
                 }
 
                 byte[] GateWayIp = new byte[0];
-                if (tB_GatewayIP.Enabled == true)
+                if (tB_GatewayIP.Enabled)
                 {
                     GateWayIp = IPAddress.Parse(tB_GatewayIP.Text).GetAddressBytes();//wife gateway
                 }
 
                 byte[] netMask = new byte[0];
-                if (tB_NetMask.Enabled == true)
+                if (tB_NetMask.Enabled)
                 {
                     netMask = IPAddress.Parse(tB_NetMask.Text).GetAddressBytes();//wife net mask
                 }
