@@ -19,7 +19,7 @@ namespace WindowsFormsApp1
                 // Device frame of 88 bytes: [0] connection mode, [1] zero, [2..33] SSID, [34..65]
                 // password, [66..69] server IP, [70..73] port, [74] IP type, [75] zero, [76..79]
                 // static IP, [80..83] gateway, [84..87] net mask.
-                byte[] Text = new byte[2 * 11 * 4];
+                byte[] frame = new byte[2 * 11 * 4];
 
                 //judge wife ip
                 if ((!IsValidIP(tB_StaticIP.Text)) && (tB_StaticIP.Enabled))
@@ -89,9 +89,9 @@ namespace WindowsFormsApp1
 
 
                 //Connecting type
-                Text[0] = (byte)(cbConnetMode.SelectedIndex & 0xFF);
+                frame[0] = (byte)(cbConnetMode.SelectedIndex & 0xFF);
                 // Padding byte so the SSID begins at offset 2.
-                Text[1] = 0;
+                frame[1] = 0;
                 //wife ssid
                 for (int i = 0; i < 32; i++)
                 {
@@ -99,11 +99,11 @@ namespace WindowsFormsApp1
                     {
                         // Bytes past the end of the UTF-8 data are zero-filled, clearing any
                         // longer value the device held before.
-                        Text[2 + i] = ssid[i];
+                        frame[2 + i] = ssid[i];
                     }
                     else
                     {
-                        Text[2 + i] = 0;
+                        frame[2 + i] = 0;
                     }
                 }
 
@@ -112,11 +112,11 @@ namespace WindowsFormsApp1
                 {
                     if (password.Length > i)
                     {
-                        Text[34 + i] = password[i];
+                        frame[34 + i] = password[i];
                     }
                     else
                     {
-                        Text[34 + i] = 0;
+                        frame[34 + i] = 0;
                     }
                 }
 
@@ -125,36 +125,36 @@ namespace WindowsFormsApp1
                 {
                     if (SerVerIp.Length > i)
                     {
-                        Text[66 + i] = SerVerIp[i];
+                        frame[66 + i] = SerVerIp[i];
                     }
                     else
                     {
-                        Text[66 + i] = 0;
+                        frame[66 + i] = 0;
                     }
                 }
 
                 //Port
-                Text[70] = (byte)(Port & 0xFF);
+                frame[70] = (byte)(Port & 0xFF);
                 // The port is little-endian: 5000 (0x1388) becomes 88 13 00 00.
-                Text[71] = (byte)((Port & 0xFF00) >> 8);
-                Text[72] = (byte)((Port & 0xFF0000) >> 16);
-                Text[73] = (byte)((Port & 0xFF000000) >> 24);
+                frame[71] = (byte)((Port & 0xFF00) >> 8);
+                frame[72] = (byte)((Port & 0xFF0000) >> 16);
+                frame[73] = (byte)((Port & 0xFF000000) >> 24);
 
                 //Ip type
-                Text[74] = (byte)(cbInternettype.SelectedIndex & 0xFF);
+                frame[74] = (byte)(cbInternettype.SelectedIndex & 0xFF);
                 // Padding byte so the static IP begins at offset 76.
-                Text[75] = 0;
+                frame[75] = 0;
 
                 //Static IP
                 for (int i = 0; i < 4; i++)
                 {
                     if (StaticIp.Length > i)
                     {
-                        Text[76 + i] = StaticIp[i];
+                        frame[76 + i] = StaticIp[i];
                     }
                     else
                     {
-                        Text[76 + i] = 0;
+                        frame[76 + i] = 0;
                     }
                 }
 
@@ -163,11 +163,11 @@ namespace WindowsFormsApp1
                 {
                     if (GateWayIp.Length > i)
                     {
-                        Text[80 + i] = GateWayIp[i];
+                        frame[80 + i] = GateWayIp[i];
                     }
                     else
                     {
-                        Text[80 + i] = 0;
+                        frame[80 + i] = 0;
                     }
                 }
 
@@ -176,16 +176,16 @@ namespace WindowsFormsApp1
                 {
                     if (netMask.Length > i)
                     {
-                        Text[84 + i] = netMask[i];
+                        frame[84 + i] = netMask[i];
                     }
                     else
                     {
-                        Text[84 + i] = 0;
+                        frame[84 + i] = 0;
                     }
                 }
 
                 //write config
-                if (WindowsFormsApplication1.Protocol.SetModbus(0x0a, 0x1055, Text))
+                if (WindowsFormsApplication1.Protocol.SetModbus(0x0a, 0x1055, frame))
                 {
                     //success,refresh screen
                     this.Invoke(new EventHandler(delegate
