@@ -54,11 +54,11 @@ namespace WindowsFormsApp1
 
                 // Left empty when the box is disabled, so the copy loop below fills the four bytes
                 // with zeros.
-                byte[] SerVerIp = new byte[0];
+                byte[] ServerIp = new byte[0];
                 if (tB_IP.Enabled)
                 {
                     //ip
-                    SerVerIp = IPAddress.Parse(tB_IP.Text).GetAddressBytes();
+                    ServerIp = IPAddress.Parse(tB_IP.Text).GetAddressBytes();
                 }
 
                 // int.Parse throws on non-numeric text; the catch below turns that into a false
@@ -123,9 +123,9 @@ namespace WindowsFormsApp1
                 //Network ip
                 for (int i = 0; i < 4; i++)
                 {
-                    if (SerVerIp.Length > i)
+                    if (ServerIp.Length > i)
                     {
-                        frame[66 + i] = SerVerIp[i];
+                        frame[66 + i] = ServerIp[i];
                     }
                     else
                     {
