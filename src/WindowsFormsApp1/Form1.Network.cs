@@ -478,7 +478,7 @@ namespace WindowsFormsApp1
                         ListBarCodeData = barcodes;
                         JobtableInitDataGridView(false);
                         BarcodeInitDataGridView(false);
-                        //Save the original path of Jobtable into the configuration file
+                        //Save the loaded tables into the Jobtable file
                         SaveListToFile(JobTablefilePath, ListJobtableData, ListBarCodeData);
 
                         // With job source index 0 the old selected job is cleared, so no job from
