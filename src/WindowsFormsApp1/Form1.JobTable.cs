@@ -377,7 +377,7 @@ namespace WindowsFormsApp1
             }
             // block for IO-E
         }
-        private void JobtableDataGridViewChange(DataGridView obj, int ToolModel, int R_ColumnIndex, int R_RowIndex, string Action1, string Action2)
+        private void JobtableDataGridViewChange(DataGridView dataGridView, int ToolModel, int R_ColumnIndex, int R_RowIndex, string Action1, string Action2)
         {
             int tmp = 0;
             for (int i = 0; i < ListJobtableData.Count; i++)
@@ -397,7 +397,7 @@ namespace WindowsFormsApp1
 
             // R_RowIndex is -1 for a header click, so both actions require a row index of zero or
             // more.
-            if ((obj.Columns[R_ColumnIndex].Name == Action1) && (R_RowIndex >= 0))
+            if ((dataGridView.Columns[R_ColumnIndex].Name == Action1) && (R_RowIndex >= 0))
             {
                 JobtableCreate jobtableCreate = new JobtableCreate();
                 // The modify dialog works on the list entry itself, then the grids are rebuilt and
@@ -409,7 +409,7 @@ namespace WindowsFormsApp1
                 SynchJobtable();
                 JobtableChangeFlg = 1;//support
             }
-            else if ((obj.Columns[R_ColumnIndex].Name == Action2) && (R_RowIndex >= 0))
+            else if ((dataGridView.Columns[R_ColumnIndex].Name == Action2) && (R_RowIndex >= 0))
             {
                 myMessegeBox myMessegeBox = new myMessegeBox();
                 myMessegeBox.initsetting(ApplyResource(GetType(), "Jobtip"));
@@ -499,7 +499,7 @@ namespace WindowsFormsApp1
                     ListJobtableData.RemoveAt(RowIndex);
 
                     SaveListToFile(JobTablefilePath,ListJobtableData,ListBarCodeData);
-                    obj.Rows.RemoveAt(R_RowIndex);
+                    dataGridView.Rows.RemoveAt(R_RowIndex);
                     JobtableChangeFlg = 1;//support
                 }
 
