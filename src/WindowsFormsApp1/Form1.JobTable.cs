@@ -417,9 +417,9 @@ namespace WindowsFormsApp1
                 bool result = myMessegeBox.GetDialogResult();
 
 
-                // inuseflg starts true and turns false when the job is the dynamic job source, an
+                // unusedflg starts true and turns false when the job is the dynamic job source, an
                 // IO input job, or is bound to any barcode rule; a job in use is never deleted.
-                bool inuseflg = true;
+                bool unusedflg = true;
                 if (result)
                 {
                     if (cb_FormJobTask.SelectedIndex == 0)
@@ -428,7 +428,7 @@ namespace WindowsFormsApp1
                         {
                             if (ListJobtableData[RowIndex].JobID == jobtableData.JobID)
                             {
-                                inuseflg = false;
+                                unusedflg = false;
                             }
                         }
                     }
@@ -438,7 +438,7 @@ namespace WindowsFormsApp1
                         {
                             if (ListJobtableData[RowIndex].JobID == jobtableDataArray[0].JobID)
                             {
-                                inuseflg = false;
+                                unusedflg = false;
                             }
                         }
                     }
@@ -448,7 +448,7 @@ namespace WindowsFormsApp1
                         {
                             if (ListJobtableData[RowIndex].JobID == jobtableDataArray[1].JobID)
                             {
-                                inuseflg = false;
+                                unusedflg = false;
                             }
                         }
                     }
@@ -458,7 +458,7 @@ namespace WindowsFormsApp1
                         {
                             if (ListJobtableData[RowIndex].JobID == jobtableDataArray[2].JobID)
                             {
-                                inuseflg = false;
+                                unusedflg = false;
                             }
                         }
                     }
@@ -468,7 +468,7 @@ namespace WindowsFormsApp1
                         {
                             if (ListJobtableData[RowIndex].JobID == jobtableDataArray[3].JobID)
                             {
-                                inuseflg = false;
+                                unusedflg = false;
                             }
                         }
                     }
@@ -480,13 +480,13 @@ namespace WindowsFormsApp1
                         int jobID = Convert.ToInt32(ListBarCodeData[index].JobID, 10);
                         if (ListJobtableData[RowIndex].JobID == jobID)
                         {
-                            inuseflg = false;
+                            unusedflg = false;
                             break;
                         }
                     }
                     //block for barcode-E
 
-                    if (!inuseflg)
+                    if (!unusedflg)
                     {
                         myMessegeBox.initsetting(ApplyResource(GetType(), "labke_inuse"), true, true, 500, 150);
                         myMessegeBox.ShowDialog();
