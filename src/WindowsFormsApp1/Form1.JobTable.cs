@@ -379,19 +379,19 @@ namespace WindowsFormsApp1
         }
         private void JobtableDataGridViewChange(DataGridView dataGridView, int ToolModel, int R_ColumnIndex, int R_RowIndex, string Action1, string Action2)
         {
-            int tmp = 0;
+            int gridRow = 0;
             for (int i = 0; i < ListJobtableData.Count; i++)
             {
                 // The first grid also shows the jobs of ToolModel 0, as addListJobtableData routes
                 // them, so they are counted with ToolModel 1.
                 if (ListJobtableData[i].ToolModel == ToolModel || (ToolModel == 1 && ListJobtableData[i].ToolModel == 0))
                 {
-                    if (tmp == R_RowIndex)
+                    if (gridRow == R_RowIndex)
                     {
                         RowIndex = i;
                         break;
                     }
-                    tmp++;
+                    gridRow++;
                 }
             }
 
