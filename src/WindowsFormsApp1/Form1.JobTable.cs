@@ -658,12 +658,12 @@ namespace WindowsFormsApp1
             JobtableCreate jobtableCreate = new JobtableCreate();
             // The new job ID is the largest existing ID plus one, so deleting the highest job lets
             // its ID be reused. Example: IDs 1, 2 and 5 give 6.
-            int jobindex = 0;
+            int maxJobID = 0;
             for (int i = 0; i < ListJobtableData.Count; i++)
             {
-                if (jobindex < ListJobtableData[i].JobID)
+                if (maxJobID < ListJobtableData[i].JobID)
                 {
-                    jobindex = ListJobtableData[i].JobID;
+                    maxJobID = ListJobtableData[i].JobID;
                 }
             }
             // No new job is created once the list holds 100 jobs, matching the 100 slots written
@@ -671,7 +671,7 @@ namespace WindowsFormsApp1
             if (ListJobtableData.Count >= 100)
                 return;
             addJobtableDataFlg = false;
-            jobtableCreate.InitControl(jobindex + 1, tabControl2.SelectedIndex);
+            jobtableCreate.InitControl(maxJobID + 1, tabControl2.SelectedIndex);
             jobtableCreate.ShowDialog();
             if (addJobtableDataFlg)
             {
