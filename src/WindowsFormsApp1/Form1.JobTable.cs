@@ -949,10 +949,10 @@ namespace WindowsFormsApp1
         public bool Write_ListJobtableData()
         {
             bool sucessFg = false;
-            int writeData = ListJobtableData.Count;
-            if (writeData > 100)
-                writeData = 100;
-            for (int i = 0; i < writeData; i++)
+            int writeCount = ListJobtableData.Count;
+            if (writeCount > 100)
+                writeCount = 100;
+            for (int i = 0; i < writeCount; i++)
             {
                 JobtableData jobtableData = ListJobtableData[i];
                 // Job slots start at 0x1200 and are 32 registers apart, more than the 24 a job
@@ -963,7 +963,7 @@ namespace WindowsFormsApp1
                     break;
             }
             // An empty list counts as success, since sucessFg stays false when nothing is written.
-            if (writeData == 0)
+            if (writeCount == 0)
                 return true;
             return sucessFg;
         }
@@ -977,10 +977,10 @@ namespace WindowsFormsApp1
             // Barcode rules are reloaded from _FilePath before writing, so the controller gets the
             // saved rules, not unsaved list entries.
             ListBarCodeData = BarcodeLoadListFromFile(_FilePath);
-            int writeData = ListBarCodeData.Count;
-            if (writeData > 100)
-                writeData = 100;
-            for (int i = 0; i < writeData; i++)
+            int writeCount = ListBarCodeData.Count;
+            if (writeCount > 100)
+                writeCount = 100;
+            for (int i = 0; i < writeCount; i++)
             {
                 BarcodeData barcodeTable = ListBarCodeData[i];
                 // Barcode slots start at 0x1F00 and are 32 registers apart; the 28-register block
@@ -989,7 +989,7 @@ namespace WindowsFormsApp1
                 if (!sucessFg)
                     break;
             }
-            if (writeData == 0)
+            if (writeCount == 0)
             {
                 return true;
             }
