@@ -948,7 +948,7 @@ namespace WindowsFormsApp1
         }
         public bool Write_ListJobtableData()
         {
-            bool sucessFg = false;
+            bool successFg = false;
             int writeCount = ListJobtableData.Count;
             if (writeCount > 100)
                 writeCount = 100;
@@ -958,14 +958,14 @@ namespace WindowsFormsApp1
                 // Job slots start at 0x1200 and are 32 registers apart, more than the 24 a job
                 // block needs. Only the first 100 jobs are written and writing stops at the first
                 // failure.
-                sucessFg = write_jobsourceConfig(jobtableData, 0x1200 + (i * 32));
-                if (!sucessFg)
+                successFg = write_jobsourceConfig(jobtableData, 0x1200 + (i * 32));
+                if (!successFg)
                     break;
             }
-            // An empty list counts as success, since sucessFg stays false when nothing is written.
+            // An empty list counts as success, since successFg stays false when nothing is written.
             if (writeCount == 0)
                 return true;
-            return sucessFg;
+            return successFg;
         }
         public int getJobSource()
         {
@@ -973,7 +973,7 @@ namespace WindowsFormsApp1
         }
         public bool Write_ListBarCodeData()
         {
-            bool sucessFg = false;
+            bool successFg = false;
             // Barcode rules are reloaded from _FilePath before writing, so the controller gets the
             // saved rules, not unsaved list entries.
             ListBarCodeData = BarcodeLoadListFromFile(_FilePath);
@@ -985,15 +985,15 @@ namespace WindowsFormsApp1
                 BarcodeData barcodeTable = ListBarCodeData[i];
                 // Barcode slots start at 0x1F00 and are 32 registers apart; the 28-register block
                 // fits in each slot.
-                sucessFg = write_barcode_config(barcodeTable, 0x1F00 + (i * 32));
-                if (!sucessFg)
+                successFg = write_barcode_config(barcodeTable, 0x1F00 + (i * 32));
+                if (!successFg)
                     break;
             }
             if (writeCount == 0)
             {
                 return true;
             }
-            return sucessFg;
+            return successFg;
         }
         public bool write_jobNumber_barCodeNumber_config()
         {
@@ -1012,7 +1012,7 @@ namespace WindowsFormsApp1
         }
         public bool Write_jobSource()
         {
-            bool sucessFg = false;
+            bool successFg = false;
             // Its result is ignored; success depends only on the later writes.
             write_jobNumber_barCodeNumber_config();
             if (cb_FormJobTask.SelectedIndex == 0)//source Dynamic mode
@@ -1025,10 +1025,10 @@ namespace WindowsFormsApp1
                         // when it is in the list.
                         if (!checkJobtableIsList(jobtableData) && checkJobtableIsList(SelJobtable))
                             jobtableData = SelJobtable;
-                        sucessFg = write_jobsourceConfig(jobtableData, 0x1000);
+                        successFg = write_jobsourceConfig(jobtableData, 0x1000);
                         write_static_select_config(0);
                         // Both the source write and the barcode write must succeed.
-                        sucessFg = Write_ListBarCodeData() && sucessFg;
+                        successFg = Write_ListBarCodeData() && successFg;
                     }
                 }
                 catch
@@ -1037,17 +1037,17 @@ namespace WindowsFormsApp1
             }
             else//source Static mode
             {
-                sucessFg = Write_ListBarCodeData();
+                successFg = Write_ListBarCodeData();
                 write_static_select_config(1);
             }
             // The job table is written only after the source and barcode writes succeed;
             // JobsorceChangeFlg 2 marks that the write completed.
-            if (sucessFg)
+            if (successFg)
             {
-                sucessFg = Write_ListJobtableData();
+                successFg = Write_ListJobtableData();
                 JobsorceChangeFlg = 2;//source support
             }
-            return sucessFg;
+            return successFg;
         }
     }
     //block of Source -E
