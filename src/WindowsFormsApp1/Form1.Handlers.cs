@@ -80,7 +80,7 @@ namespace WindowsFormsApp1
         //change flags of the tabs: 0 unchanged, 1 edited, 2 written to the controller
         private int ToolsetingChangeFlg;
         private int JobtableChangeFlg;
-        private int JobsorceChangeFlg;
+        private int JobsourceChangeFlg;
         private int BarcodetableChangeFlg;
         private int IOPortChangeFlg;
         private int NetworkChangeFlg;
@@ -122,7 +122,7 @@ namespace WindowsFormsApp1
             ColumnOutMode.Items.AddRange(saveConfig.ListOutModeData.ToArray());
             ReadConfigFile(ConfigFilePath);
             // Reading the file back is no edit.
-            JobsorceChangeFlg = 0;
+            JobsourceChangeFlg = 0;
             IOPortChangeFlg = 0;
             UpdateLanguageUI();
             SetColumnHeadersHeight(Settings.Default.DefaultLanguage);
@@ -159,7 +159,7 @@ namespace WindowsFormsApp1
         /// </summary>
         private void tabContorlSelectChanged(object sender, EventArgs e)
         {
-            int[] flags = { ToolsetingChangeFlg, JobtableChangeFlg, JobsorceChangeFlg, BarcodetableChangeFlg, IOPortChangeFlg, 0, NetworkChangeFlg };
+            int[] flags = { ToolsetingChangeFlg, JobtableChangeFlg, JobsourceChangeFlg, BarcodetableChangeFlg, IOPortChangeFlg, 0, NetworkChangeFlg };
             for (int i = 0; i < tabContorl1.TabPages.Count; i++)
             {
                 bool active = i == tabContorl1.SelectedIndex;

@@ -314,7 +314,7 @@ namespace WindowsFormsApp1
                 if ((jobtableData != null) && (ListJobtableData[RowIndex].JobID == jobtableData.JobID))
                 {
                     JobsorceInitSetting(0, ListJobtableData[RowIndex]);
-                    JobsorceChangeFlg = 1;//support
+                    JobsourceChangeFlg = 1;//support
 
                 }
             }
@@ -715,7 +715,7 @@ namespace WindowsFormsApp1
             // controller again.
             if (jobSelect != cb_FormJobTask.SelectedIndex)
             {
-                JobsorceChangeFlg = 1;//support
+                JobsourceChangeFlg = 1;//support
             }
             if (jobSelect == 0)
             {
@@ -726,7 +726,7 @@ namespace WindowsFormsApp1
                     if(jobtableData != null)
                         if (jobtableData.JobID != jobtable.JobID)
                         {
-                            JobsorceChangeFlg = 1;//support
+                            JobsourceChangeFlg = 1;//support
                         }
                     jobtableData = jobtable;
                     tB_FormJobSource.Text = jobtable.JobName;
@@ -747,10 +747,10 @@ namespace WindowsFormsApp1
 
         public void JobsorceInitSetting(int jobSelect)
         {
-            JobsorceChangeFlg = 0;
+            JobsourceChangeFlg = 0;
             if (jobSelect != cb_FormJobTask.SelectedIndex)
             {
-                JobsorceChangeFlg = 1;//support
+                JobsourceChangeFlg = 1;//support
             }
             if (jobSelect == 0) //Dynamic
             {
@@ -787,7 +787,7 @@ namespace WindowsFormsApp1
                 jobtableData = null;
                 tB_FormJobSource.Text = ApplyResource(GetType(), "labelSelectfromjobtable");
             }
-            JobsorceChangeFlg = 1;//support
+            JobsourceChangeFlg = 1;//support
             this.Update();
         }
         public bool write_jobsourceConfig(JobtableData wjobtableData, int Addr)
@@ -1041,11 +1041,11 @@ namespace WindowsFormsApp1
                 write_static_select_config(1);
             }
             // The job table is written only after the source and barcode writes succeed;
-            // JobsorceChangeFlg 2 marks that the write completed.
+            // JobsourceChangeFlg 2 marks that the write completed.
             if (successFg)
             {
                 successFg = Write_ListJobtableData();
-                JobsorceChangeFlg = 2;//source support
+                JobsourceChangeFlg = 2;//source support
             }
             return successFg;
         }

@@ -489,7 +489,7 @@ namespace WindowsFormsApp1
                             PcbaJobtable = null;
                             jobtableData = null;
                             tB_FormJobSource.Text = ApplyResource(GetType(), "labelSelectfromjobtable");
-                            JobsorceChangeFlg = 1;
+                            JobsourceChangeFlg = 1;
                         }
 
                         //Jobtable reload , To determine whether an event is modified by determining whether the item exists
