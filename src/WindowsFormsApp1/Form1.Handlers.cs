@@ -116,7 +116,7 @@ namespace WindowsFormsApp1
             JobtableInitSetting();
             ListBarCodeData = BarcodeLoadListFromFile(JobTablefilePath);
             BarcodeInitDataGridView(false);
-            JobsoucrInitControl();
+            JobsourceInitControl();
             ColumnIOPort.Items.AddRange(saveConfig.ListIOData.ToArray());
             ColumnEventName.Items.AddRange(ListEventData.ToArray());
             ColumnOutMode.Items.AddRange(saveConfig.ListOutModeData.ToArray());
@@ -323,7 +323,7 @@ namespace WindowsFormsApp1
             if (selected.Item1)
             {
                 SelJobtable = selected.Item2;
-                JobsorceInitSetting(0, selected.Item2);
+                JobsourceInitSetting(0, selected.Item2);
                 jobtableSel.saveJobtableToFile();
                 saveConfigDataToFile(0, selected.Item2);
                 ShowJobSourceHeader(selected.Item2);
@@ -615,12 +615,12 @@ namespace WindowsFormsApp1
             {
                 string jobID = IniFile.Read(path, "Job table", "Job ID");
                 JobtableData jobtable = ListJobtableData.FirstOrDefault(job => job.JobID.ToString() == jobID);
-                JobsorceInitSetting(0, jobtable);
+                JobsourceInitSetting(0, jobtable);
                 ShowJobSourceHeader(jobtable);
             }
             else
             {
-                JobsorceInitSetting(1);
+                JobsourceInitSetting(1);
                 labelJobtable.Text = ApplyResource(GetType(), "lableDynamic");
             }
         }

@@ -313,7 +313,7 @@ namespace WindowsFormsApp1
                 // is the source job replaced.
                 if ((jobtableData != null) && (ListJobtableData[RowIndex].JobID == jobtableData.JobID))
                 {
-                    JobsorceInitSetting(0, ListJobtableData[RowIndex]);
+                    JobsourceInitSetting(0, ListJobtableData[RowIndex]);
                     JobsourceChangeFlg = 1;//support
 
                 }
@@ -696,7 +696,7 @@ namespace WindowsFormsApp1
 
         }
         //block of Source -S
-        private void JobsoucrInitControl()
+        private void JobsourceInitControl()
         {
             // Static mode is selected before the handler is attached, so this start-up selection
             // does not run the handler or save the config.
@@ -709,7 +709,7 @@ namespace WindowsFormsApp1
             cb_FormJobTask.SelectedIndexChanged += new EventHandler(cb_JobTask_SelectedIndexChanged);
         }
 
-        public void JobsorceInitSetting(int jobSelect, JobtableData jobtable)
+        public void JobsourceInitSetting(int jobSelect, JobtableData jobtable)
         {
             // Any change of source mode marks the job source as changed so it is written to the
             // controller again.
@@ -745,7 +745,7 @@ namespace WindowsFormsApp1
             }
         }
 
-        public void JobsorceInitSetting(int jobSelect)
+        public void JobsourceInitSetting(int jobSelect)
         {
             JobsourceChangeFlg = 0;
             if (jobSelect != cb_FormJobTask.SelectedIndex)
