@@ -255,7 +255,7 @@ namespace WindowsFormsApp1.Tests
                 Lockafterfinsh = true, HMILock = true, OperationMode = 1, CountStrategy = 3, ExtraScrews = 2, JointMode = 1,
                 Buzzer = true, PowerGuard = true, FavorteTorquelevel = 0x6003, TargetValues = 90300, KickbackControl = true
             };
-            Form1.AddModifyJobTablData(job, false);
+            Form1.AddModifyJobTableData(job, false);
 
             JobtableData read = Form1.LoadListJobtableFromFile(JobTable).Single();
 

@@ -133,7 +133,7 @@ namespace WindowsFormsApp1.Tests
         {
             foreach (JobtableData job in jobs)
             {
-                Form1.AddModifyJobTablData(job, false);
+                Form1.AddModifyJobTableData(job, false);
             }
             Controller.Call(form, "JobtableInitSetting");
             Controller.Pump(100);

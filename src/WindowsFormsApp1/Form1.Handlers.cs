@@ -24,7 +24,7 @@ namespace WindowsFormsApp1
         /// </summary>
         public static int RowIndex;
         /// <summary>
-        /// Set by AddModifyJobTablData when the create dialog added a job.
+        /// Set by AddModifyJobTableData when the create dialog added a job.
         /// </summary>
         public static bool addJobtableDataFlg;
         /// <summary>

@@ -289,7 +289,7 @@ namespace WindowsFormsApp1
         /// job being edited; a new job is appended and flagged so the caller adds its row. The
         /// spreadsheet is rewritten in both cases.
         /// </summary>
-        public static void AddModifyJobTablData(JobtableData jobtableData, bool modifyFg)
+        public static void AddModifyJobTableData(JobtableData jobtableData, bool modifyFg)
         {
             if (modifyFg)
             {

@@ -360,7 +360,7 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// Reads every control into a JobtableData and passes it to Form1.AddModifyJobTablData with
+        /// Reads every control into a JobtableData and passes it to Form1.AddModifyJobTableData with
         /// modifyFlag. The form closes only after that call returns. Any parse failure lands in the
         /// catch and shows the same fill-in message. One example is a hint such as "e.g: 10" left
         /// in a number box; the name hint counts as unfilled too.
@@ -492,7 +492,7 @@ namespace WindowsFormsApp1
                 cUpData.TargetValues = GetTargetValue(TorqueLevelCustomized[13], TorqueLevelCustomized[14], TorqueLevelCustomized[15]);
                 cUpData.KickbackControl = this.rB_KickbackControl_Yes.Checked;
 
-                Form1.AddModifyJobTablData(cUpData, modifyFlag);
+                Form1.AddModifyJobTableData(cUpData, modifyFlag);
 
                 this.Close();
             }
