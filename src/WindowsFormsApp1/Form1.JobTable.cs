@@ -619,8 +619,7 @@ namespace WindowsFormsApp1
         public static List<JobtableData> LoadListJobtableFromFile(string Path)
         {
             List<JobtableData> listJobtableData = new List<JobtableData>();
-            DataTable dataTableJob = new DataTable();
-            dataTableJob = ExcelHelper.XlsxToDataTable(Path, JobTableSheet, 0);
+            DataTable dataTableJob = ExcelHelper.XlsxToDataTable(Path, JobTableSheet, 0);
             for (int i = 0; i < dataTableJob.Rows.Count; i++)
             {
                 JobtableData jobtableData = new JobtableData();

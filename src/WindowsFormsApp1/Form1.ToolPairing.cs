@@ -559,9 +559,8 @@ namespace WindowsFormsApp1
             ListJobtableData.Clear();
             for (int i = 0; i < listJobtableCnt; i++)
             {
-                JobtableData myJobData = new JobtableData();
                 // Job records are 32 registers apart from 0x1200, so job 2 is at 0x1240.
-                myJobData = read_Jobtable_fromPCBA(0x1200 + (i * 32));
+                JobtableData myJobData = read_Jobtable_fromPCBA(0x1200 + (i * 32));
                 if (myJobData != null)
                 {
                     ListJobtableData.Add(myJobData);
@@ -572,9 +571,8 @@ namespace WindowsFormsApp1
             ListBarCodeData.Clear();
             for (int i = 0; i < listbarcodeCnt; i++)
             {
-                BarcodeData mybarCodeData = new BarcodeData();
                 // Barcode records are also 32 registers apart, starting at 0x1F00.
-                mybarCodeData = read_Barcode_fromPCBA(0x1F00 + (i * 32));
+                BarcodeData mybarCodeData = read_Barcode_fromPCBA(0x1F00 + (i * 32));
                 if (mybarCodeData != null)
                 {
                     ListBarCodeData.Add(mybarCodeData);

@@ -295,7 +295,6 @@ namespace WindowsFormsApp1
                 cbEvent2.Font = new Font(FontHelper.FontCollection.Families[0], cbEvent2.Font.Size, FontStyle.Regular);
                 cbEvent3.Font = new Font(FontHelper.FontCollection.Families[0], cbEvent3.Font.Size, FontStyle.Regular);
                 cbEvent4.Font = new Font(FontHelper.FontCollection.Families[0], cbEvent4.Font.Size, FontStyle.Regular);
-                cbEvent4.Font = new Font(FontHelper.FontCollection.Families[0], cbEvent4.Font.Size, FontStyle.Regular);
 
                 //TabControl
                 tabControl2.Font = new Font(FontHelper.FontCollection.Families[0], tabControl2.Font.Size, tabControl2.Font.Style, tabControl2.Font.Unit);

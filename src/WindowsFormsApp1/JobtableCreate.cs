@@ -837,7 +837,6 @@ namespace WindowsFormsApp1
                 this.panel_C3.Show();
                 curP.X = this.panel_C3.Location.X;
                 curP.Y = Y + 5;
-                curP.X = this.panel_C3.Location.X;
                 this.panel_C3.Location = curP;
                 Y = Y + panel_C3.Size.Height + 5;
             }

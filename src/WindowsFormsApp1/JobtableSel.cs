@@ -1190,9 +1190,8 @@ namespace WindowsFormsApp1
             {
                 string fileName = System.Windows.Forms.Application.StartupPath + "\\Config.ini";
                 // Only the argument is written, not the jobtableData field.
-                JobtableDataStr jobtableDataStr = new JobtableDataStr();
                 //Set job table part
-                jobtableDataStr = JobtableToJobtableStr(jobtable);
+                JobtableDataStr jobtableDataStr = JobtableToJobtableStr(jobtable);
                 IniFile.Write(fileName, "Job table", "Job ID", jobtableDataStr.JobID);
                 IniFile.Write(fileName, "Job table", "Job name", jobtableDataStr.JobName);
                 IniFile.Write(fileName, "Job table", "Tool model", jobtableDataStr.ToolModel);
