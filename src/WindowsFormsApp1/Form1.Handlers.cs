@@ -78,7 +78,7 @@ namespace WindowsFormsApp1
         private List<outPortEvent> ListOutPortRead = new List<outPortEvent>();
 
         //change flags of the tabs: 0 unchanged, 1 edited, 2 written to the controller
-        private int ToolsetingChangeFlg;
+        private int ToolsettingChangeFlg;
         private int JobtableChangeFlg;
         private int JobsourceChangeFlg;
         private int BarcodetableChangeFlg;
@@ -159,7 +159,7 @@ namespace WindowsFormsApp1
         /// </summary>
         private void tabContorlSelectChanged(object sender, EventArgs e)
         {
-            int[] flags = { ToolsetingChangeFlg, JobtableChangeFlg, JobsourceChangeFlg, BarcodetableChangeFlg, IOPortChangeFlg, 0, NetworkChangeFlg };
+            int[] flags = { ToolsettingChangeFlg, JobtableChangeFlg, JobsourceChangeFlg, BarcodetableChangeFlg, IOPortChangeFlg, 0, NetworkChangeFlg };
             for (int i = 0; i < tabContorl1.TabPages.Count; i++)
             {
                 bool active = i == tabContorl1.SelectedIndex;

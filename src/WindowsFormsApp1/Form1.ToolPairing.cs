@@ -312,7 +312,7 @@ namespace WindowsFormsApp1
             // short-circuits. The change flag resets only when both reads succeed.
             if (read_SerialNumber_config() && read_PTID_config())
             {
-                ToolsetingChangeFlg = 0;
+                ToolsettingChangeFlg = 0;
                 return true;
             }
             else
@@ -618,7 +618,7 @@ namespace WindowsFormsApp1
                 }
                 if (WindowsFormsApplication1.Protocol.SetModbus(0x0A, 0x1091, bytes_Tosend))
                 {
-                    ToolsetingChangeFlg = 2;
+                    ToolsettingChangeFlg = 2;
                 }
                 else
                 {
@@ -660,7 +660,7 @@ namespace WindowsFormsApp1
                 // Only the 10 parsed bytes are sent to 0x1050.
                 if (WindowsFormsApplication1.Protocol.SetModbus(0x0A, 0x1050, ptidBytes))
                 {
-                    ToolsetingChangeFlg = 2;
+                    ToolsettingChangeFlg = 2;
                 }
                 else
                 {
@@ -704,9 +704,9 @@ namespace WindowsFormsApp1
             if (!isTextChanging)
             {
                 // The flag is set around the update so the handler does not re-enter.
-                // ToolsetingChangeFlg 1 marks unsaved edits, and a successful write sets it to 2.
+                // ToolsettingChangeFlg 1 marks unsaved edits, and a successful write sets it to 2.
                 isTextChanging = true;
-                ToolsetingChangeFlg = 1;
+                ToolsettingChangeFlg = 1;
                 isTextChanging = false;
             }
         }
